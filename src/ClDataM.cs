@@ -70,10 +70,10 @@ namespace AdrPro2019
 
         public void fGetConStr(string sCurDir)                             // разбор строки ADO для подключения к базе БДР
         {
-            // For example, folder D:\Work gives Data Source=D:\Work\bAdr.mdb. The folder is
+            // For example, folder D:\Work gives Data Source=D:\Work/bAdr.mdb. The folder is
             // expected without a trailing separator, and the file name is fixed. The Jet 4.0
             // provider loads only in a 32-bit process.
-            sConStr = "Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + sCurDir + "\\bAdr.mdb;Jet OLEDB:Database Password=" + sPSbaz + ";";
+            sConStr = "Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + sCurDir + "/bAdr.mdb;Jet OLEDB:Database Password=" + sPSbaz + ";";
         }
         public void fOpenBaz()                                           // инициализация таблиц
         {

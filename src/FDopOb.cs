@@ -369,7 +369,7 @@ namespace AdrPro2019
                 // reverse order of the code. sObPrim, added first, ends up at the bottom. Item 1,
                 // added last, ends up at the top.
                 rtObor.Text = rtObor.Text.Insert(0, s1);
-                s2 = DataM.CurDir + "Image\\" + pSetDopOb.sfn17;
+                s2 = DataM.CurDir + "Image/" + pSetDopOb.sfn17;
                 i = fLoadImPI(s2, i);
                 s1 = sObKr17;
                 rtObor.Text = rtObor.Text.Insert(0, s1 + "\n\n");
@@ -397,7 +397,7 @@ namespace AdrPro2019
                         (fAn.gr.sKlas == "6.1" && fAn.gr.sGrUp == "I") ||
                         ((fAn.gr.sKlas == "2" || fAn.gr.sKlas == "4.3" || fAn.gr.sKlas == "5.1" || fAn.gr.sKlas == "6.2" || fAn.gr.sKlas == "8" || fAn.gr.sKlas == "9") && fAn.gr.sKlKod.IndexOf('F')!=-1)) && !k && !fAn.gr.ubOkLQ && !fAn.gr.ubOsvKol)
                         {
-                            s2 = DataM.CurDir + "Image\\" + pSetDopOb.sfn16;
+                            s2 = DataM.CurDir + "Image/" + pSetDopOb.sfn16;
                             i = fLoadImPI(s2, i);
                             s1 = pSetDopOb.sObKr16;
                             s1 += " - ";
@@ -424,7 +424,7 @@ namespace AdrPro2019
                         fAn.gr.sN_OON == "1267" || fAn.gr.sN_OON == "1268" ||
                         fAn.gr.sN_OON == "1863" || fAn.gr.sN_OON == "1999" || fAn.gr.sN_OON == "3475" || fAn.gr.sN_OON == "3494"))
                         {
-                            s2 = DataM.CurDir + "Image\\" + pSetDopOb.sfn19;
+                            s2 = DataM.CurDir + "Image/" + pSetDopOb.sfn19;
                             i = fLoadImPI(s2, i);
                             s1 = pSetDopOb.sObKr19;
                             s1 += " - ";
@@ -437,7 +437,7 @@ namespace AdrPro2019
                             trt.AppendText(s1);
                             trt.Select(0, 0);
 
-                            s2 = DataM.CurDir + "Image\\" + pSetDopOb.sfn18;
+                            s2 = DataM.CurDir + "Image/" + pSetDopOb.sfn18;
                             i = fLoadImPI(s2, i);
                             s1 = pSetDopOb.sObKr18;
                             s1 += " - ";
@@ -453,7 +453,7 @@ namespace AdrPro2019
                     }
                     if (iRej == 3)
                     {
-                        s2 = DataM.CurDir + "Image\\" + pSetDopOb.sfn15;
+                        s2 = DataM.CurDir + "Image/" + pSetDopOb.sfn15;
                         i = fLoadImPI(s2, i);
                         s1 = pSetDopOb.sObKr15;
                         s1 += " - ";
@@ -466,7 +466,7 @@ namespace AdrPro2019
                         trt.AppendText(s1);
                         trt.Select(0, 0);
 
-                        s2 = DataM.CurDir + "Image\\" + pSetDopOb.sfn14;
+                        s2 = DataM.CurDir + "Image/" + pSetDopOb.sfn14;
                         i = fLoadImPI(s2, i);
                         s1 = pSetDopOb.sObKr14;
                         s1 += " - ";
@@ -481,7 +481,7 @@ namespace AdrPro2019
                     }
                     if (fContais(fAn.gr.msNN_ZN_OP, "3;4.1;4.3;8;9") && fAn.gr.sKlas != "2")
                     {
-                        s2 = DataM.CurDir + "Image\\" + pSetDopOb.sfn13;
+                        s2 = DataM.CurDir + "Image/" + pSetDopOb.sfn13;
                         i = fLoadImPI(s2, i);
                         s1 = pSetDopOb.sObKr13;
                         s1 += " - ";
@@ -494,7 +494,7 @@ namespace AdrPro2019
                         trt.AppendText(s1);
                         trt.Select(0, 0);
 
-                        s2 = DataM.CurDir + "Image\\" + pSetDopOb.sfn12;
+                        s2 = DataM.CurDir + "Image/" + pSetDopOb.sfn12;
                         i = fLoadImPI(s2, i);
                         s1 = pSetDopOb.sObKr12;
                         s1 += " - ";
@@ -516,7 +516,7 @@ namespace AdrPro2019
                         {
                             // Item 20 replaces item 11 for the listed UN numbers. The shared
                             // AppendText after the if/else fills whichever row was created.
-                            s2 = DataM.CurDir + "Image\\" + pSetDopOb.sfn20;
+                            s2 = DataM.CurDir + "Image/" + pSetDopOb.sfn20;
                             i = fLoadImPI(s2, i);
                             s1 = pSetDopOb.sObKr20;
                             s1 += " - ";
@@ -529,7 +529,7 @@ namespace AdrPro2019
                         }
                         else
                         {
-                            s2 = DataM.CurDir + "Image\\" + pSetDopOb.sfn11;
+                            s2 = DataM.CurDir + "Image/" + pSetDopOb.sfn11;
                             i = fLoadImPI(s2, i);
                             s1 = pSetDopOb.sObKr11;
                             s1 += " - ";
@@ -546,7 +546,7 @@ namespace AdrPro2019
                     // Item 10 is shown under iRej 3 even when no listed hazard label applies.
                     if ((fContais(fAn.gr.msNN_ZN_OP, "3;4.1;4.3;8;9") && fAn.gr.sKlas != "2") || iRej == 3)
                     {
-                        s2 = DataM.CurDir + "Image\\" + pSetDopOb.sfn10;
+                        s2 = DataM.CurDir + "Image/" + pSetDopOb.sfn10;
                         i = fLoadImPI(s2, i);
                         s1 = pSetDopOb.sObKr10;
                         s1 += " - ";
@@ -563,7 +563,7 @@ namespace AdrPro2019
                     // The quantity follows the crew size, not the vehicle count.
                     if (fContais(fAn.gr.msNN_ZN_OP, "2.3;6.1"))
                     {
-                        s2 = DataM.CurDir + "Image\\" + pSetDopOb.sfn9;
+                        s2 = DataM.CurDir + "Image/" + pSetDopOb.sfn9;
                         i = fLoadImPI(s2, i);
                         s1 = pSetDopOb.sObKr9;
                         s1 += " - ";
@@ -580,7 +580,7 @@ namespace AdrPro2019
                     // fGetJidk is false only for classes 1 and 2 without sNomZnOp2.
                     if (fGetJidk())
                     {
-                        s2 = DataM.CurDir + "Image\\" + pSetDopOb.sfn8;
+                        s2 = DataM.CurDir + "Image/" + pSetDopOb.sfn8;
                         i = fLoadImPI(s2, i);
                         s1 = pSetDopOb.sObKr8;
                         s1 += " - ";
@@ -594,7 +594,7 @@ namespace AdrPro2019
                         trt.Select(0, 0);
                     }
 
-                    s2 = DataM.CurDir + "Image\\" + pSetDopOb.sfn7;
+                    s2 = DataM.CurDir + "Image/" + pSetDopOb.sfn7;
                     i = fLoadImPI(s2, i);
                     s1 = pSetDopOb.sObKr7;
                     s1 += " - ";
@@ -607,7 +607,7 @@ namespace AdrPro2019
                     trt.AppendText(s1);
                     trt.Select(0, 0);
 
-                    s2 = DataM.CurDir + "Image\\" + pSetDopOb.sfn6;
+                    s2 = DataM.CurDir + "Image/" + pSetDopOb.sfn6;
                     i = fLoadImPI(s2, i);
                     s1 = pSetDopOb.sObKr6;
                     s1 += " - ";
@@ -620,7 +620,7 @@ namespace AdrPro2019
                     trt.AppendText(s1);
                     trt.Select(0, 0);
 
-                    s2 = DataM.CurDir + "Image\\" + pSetDopOb.sfn5;
+                    s2 = DataM.CurDir + "Image/" + pSetDopOb.sfn5;
                     i = fLoadImPI(s2, i);
                     s1 = pSetDopOb.sObKr5;
                     s1 += " - ";
@@ -633,7 +633,7 @@ namespace AdrPro2019
                     trt.AppendText(s1);
                     trt.Select(0, 0);
 
-                    s2 = DataM.CurDir + "Image\\" + pSetDopOb.sfn4;
+                    s2 = DataM.CurDir + "Image/" + pSetDopOb.sfn4;
                     i = fLoadImPI(s2, i);
                     s1 = pSetDopOb.sObKr4;
                     s1 += " - ";
@@ -648,7 +648,7 @@ namespace AdrPro2019
 
                     if (iRej == 3)
                     {
-                        s2 = DataM.CurDir + "Image\\" + pSetDopOb.sfn3;
+                        s2 = DataM.CurDir + "Image/" + pSetDopOb.sfn3;
                         i = fLoadImPI(s2, i);
                         s1 = pSetDopOb.sObKr3;
                         s1 += " - ";
@@ -662,7 +662,7 @@ namespace AdrPro2019
                         trt.Select(0, 0);
                     }
 
-                    s2 = DataM.CurDir + "Image\\" + pSetDopOb.sfn2;
+                    s2 = DataM.CurDir + "Image/" + pSetDopOb.sfn2;
                     i = fLoadImPI(s2, i);
                     s1 = pSetDopOb.sObKr2;
                     s1 += " - ";
@@ -675,7 +675,7 @@ namespace AdrPro2019
                     trt.AppendText(s1);
                     trt.Select(0, 0);
 
-                    s2 = DataM.CurDir + "Image\\" + pSetDopOb.sfn1;
+                    s2 = DataM.CurDir + "Image/" + pSetDopOb.sfn1;
                     i = fLoadImPI(s2, i);
                     s1 = pSetDopOb.sObKr1;
                     s1 += " - ";
@@ -714,7 +714,7 @@ namespace AdrPro2019
                 // shown.
                 if (sFileOgn != "")
                 {
-                    s1 = DataM.CurDir + "Image\\" + sFileOgn;
+                    s1 = DataM.CurDir + "Image/" + sFileOgn;
                     if (File.Exists(s1))
                     {
                         pbPoj.Dock = DockStyle.Fill;
@@ -1282,46 +1282,46 @@ namespace AdrPro2019
                 // Pictures go to M8 in item order. Missing files are skipped, and each file is
                 // passed with MaxHInWord.
                 fWord.fGoToBM("M8");
-                tpst = DataM.CurDir + "Image\\" + pSetDopOb.sfn1;
+                tpst = DataM.CurDir + "Image/" + pSetDopOb.sfn1;
                 if (File.Exists(tpst))
                     fWord.fAddPic(tpst, MaxHInWord);
-                tpst = DataM.CurDir + "Image\\" + pSetDopOb.sfn2;
+                tpst = DataM.CurDir + "Image/" + pSetDopOb.sfn2;
                 if (File.Exists(tpst))
                     fWord.fAddPic(tpst, MaxHInWord);
                 if (iRej == 3)
                 {
-                    tpst = DataM.CurDir + "Image\\" + pSetDopOb.sfn3;
+                    tpst = DataM.CurDir + "Image/" + pSetDopOb.sfn3;
                     if (File.Exists(tpst))
                         fWord.fAddPic(tpst, MaxHInWord);
                 }
-                tpst = DataM.CurDir + "Image\\" + pSetDopOb.sfn4;
+                tpst = DataM.CurDir + "Image/" + pSetDopOb.sfn4;
                 if (File.Exists(tpst))
                     fWord.fAddPic(tpst, MaxHInWord);
-                tpst = DataM.CurDir + "Image\\" + pSetDopOb.sfn5;
+                tpst = DataM.CurDir + "Image/" + pSetDopOb.sfn5;
                 if (File.Exists(tpst))
                     fWord.fAddPic(tpst, MaxHInWord);
-                tpst = DataM.CurDir + "Image\\" + pSetDopOb.sfn6;
+                tpst = DataM.CurDir + "Image/" + pSetDopOb.sfn6;
                 if (File.Exists(tpst))
                     fWord.fAddPic(tpst, MaxHInWord);
-                tpst = DataM.CurDir + "Image\\" + pSetDopOb.sfn7;
+                tpst = DataM.CurDir + "Image/" + pSetDopOb.sfn7;
                 if (File.Exists(tpst))
                     fWord.fAddPic(tpst, MaxHInWord);
                 if (fGetJidk())
                 {
-                    tpst = DataM.CurDir + "Image\\" + pSetDopOb.sfn8;
+                    tpst = DataM.CurDir + "Image/" + pSetDopOb.sfn8;
                     if (File.Exists(tpst))
                         fWord.fAddPic(tpst, MaxHInWord);
                 }
                 if (fContais(fAn.gr.msNN_ZN_OP, "2.3;6.1"))
                 {
-                    tpst = DataM.CurDir + "Image\\" + pSetDopOb.sfn9;
+                    tpst = DataM.CurDir + "Image/" + pSetDopOb.sfn9;
                     if (File.Exists(tpst))
                         fWord.fAddPic(tpst, MaxHInWord);
                 }
 
                 if (fContais(fAn.gr.msNN_ZN_OP, "3;4.1;4.3;8;9") && fAn.gr.sKlas != "2")
                 {
-                    tpst = DataM.CurDir + "Image\\" + pSetDopOb.sfn10;
+                    tpst = DataM.CurDir + "Image/" + pSetDopOb.sfn10;
                     if (File.Exists(tpst))
                         fWord.fAddPic(tpst, MaxHInWord);
                 }
@@ -1331,13 +1331,13 @@ namespace AdrPro2019
                     fAn.gr.sN_OON == "1267" || fAn.gr.sN_OON == "1268" ||
                     fAn.gr.sN_OON == "1863" || fAn.gr.sN_OON == "1999" || fAn.gr.sN_OON == "3475" || fAn.gr.sN_OON == "3494"))
                     {
-                        tpst = DataM.CurDir + "Image\\" + pSetDopOb.sfn20;
+                        tpst = DataM.CurDir + "Image/" + pSetDopOb.sfn20;
                         if (File.Exists(tpst))
                             fWord.fAddPic(tpst, MaxHInWord);
                     }
                     else
                     {
-                        tpst = DataM.CurDir + "Image\\" + pSetDopOb.sfn11;
+                        tpst = DataM.CurDir + "Image/" + pSetDopOb.sfn11;
                         if (File.Exists(tpst))
                             fWord.fAddPic(tpst, MaxHInWord);
                     }
@@ -1345,19 +1345,19 @@ namespace AdrPro2019
 
                 if (fContais(fAn.gr.msNN_ZN_OP, "3;4.1;4.3;8;9") && fAn.gr.sKlas != "2")
                 {
-                    tpst = DataM.CurDir + "Image\\" + pSetDopOb.sfn12;
+                    tpst = DataM.CurDir + "Image/" + pSetDopOb.sfn12;
                     if (File.Exists(tpst))
                         fWord.fAddPic(tpst, MaxHInWord);
-                    tpst = DataM.CurDir + "Image\\" + pSetDopOb.sfn13;
+                    tpst = DataM.CurDir + "Image/" + pSetDopOb.sfn13;
                     if (File.Exists(tpst))
                         fWord.fAddPic(tpst, MaxHInWord);
                 }
                 if (iRej == 3)
                 {
-                    tpst = DataM.CurDir + "Image\\" + pSetDopOb.sfn14;
+                    tpst = DataM.CurDir + "Image/" + pSetDopOb.sfn14;
                     if (File.Exists(tpst))
                         fWord.fAddPic(tpst, MaxHInWord);
-                    tpst = DataM.CurDir + "Image\\" + pSetDopOb.sfn15;
+                    tpst = DataM.CurDir + "Image/" + pSetDopOb.sfn15;
                     if (File.Exists(tpst))
                         fWord.fAddPic(tpst, MaxHInWord);
                 }
@@ -1368,11 +1368,11 @@ namespace AdrPro2019
                     fAn.gr.sN_OON == "1267" || fAn.gr.sN_OON == "1268" ||
                     fAn.gr.sN_OON == "1863" || fAn.gr.sN_OON == "1999" || fAn.gr.sN_OON == "3475" || fAn.gr.sN_OON == "3494"))
                     {
-                        tpst = DataM.CurDir + "Image\\" + pSetDopOb.sfn18;
+                        tpst = DataM.CurDir + "Image/" + pSetDopOb.sfn18;
                         if (File.Exists(tpst))
                             fWord.fAddPic(tpst, MaxHInWord);
 
-                        tpst = DataM.CurDir + "Image\\" + pSetDopOb.sfn19;
+                        tpst = DataM.CurDir + "Image/" + pSetDopOb.sfn19;
                         if (File.Exists(tpst))
                             fWord.fAddPic(tpst, MaxHInWord);
                     }
@@ -1384,7 +1384,7 @@ namespace AdrPro2019
                         (fAn.gr.sKlas == "6.1" && fAn.gr.sGrUp == "I") ||
                         ((fAn.gr.sKlas == "2" || fAn.gr.sKlas == "4.3" || fAn.gr.sKlas == "5.1" || fAn.gr.sKlas == "6.2" || fAn.gr.sKlas == "8" || fAn.gr.sKlas == "9") && fAn.gr.sKlKod.IndexOf('F') != -1)) && !k && !fAn.gr.ubOkLQ && !fAn.gr.ubOsvKol)
                     {
-                        tpst = DataM.CurDir + "Image\\" + pSetDopOb.sfn16;
+                        tpst = DataM.CurDir + "Image/" + pSetDopOb.sfn16;
                         if (File.Exists(tpst))
                             fWord.fAddPic(tpst, MaxHInWord);
                     }

@@ -108,7 +108,7 @@ namespace AdrPro2019
                     tbNomZnOp1.Text = ((DataRowView)DataM.bsSpZnOp.Current).Row["NOM"].ToString();
                     DataM.bsSpZnOp.Position = 0;
                     sFn = ((DataRowView)DataM.bsSpZnOp.Current).Row["FILE_NAME"].ToString();
-                    sFn = DataM.CurDir + "Image\\" + sFn;
+                    sFn = DataM.CurDir + "Image/" + sFn;
                     // The path is stored before the existence check, so the click handler receives
                     // it even when the file is missing and the picture stays empty.
                     sFnZn1 = sFn;
@@ -121,7 +121,7 @@ namespace AdrPro2019
                 {
                     DataM.bsSpZnOp.Position = 1;
                     sFn = ((DataRowView)DataM.bsSpZnOp.Current).Row["FILE_NAME"].ToString();
-                    sFn = DataM.CurDir + "Image\\" + sFn;
+                    sFn = DataM.CurDir + "Image/" + sFn;
                     sFnZn11 = sFn;
                     fFi = new FileInfo(sFn);
                     if (!fFi.Exists) MessageBox.Show("Не найден файл" + sFn, "Ошибка", MessageBoxButtons.OK, MessageBoxIcon.Error);
@@ -143,7 +143,7 @@ namespace AdrPro2019
                     tbNomZnOp2.Text = ((DataRowView)DataM.bsSpZnOp.Current).Row["NOM"].ToString();
                     DataM.bsSpZnOp.Position = 0;
                     sFn = ((DataRowView)DataM.bsSpZnOp.Current).Row["FILE_NAME"].ToString();
-                    sFn = DataM.CurDir + "Image\\" + sFn;
+                    sFn = DataM.CurDir + "Image/" + sFn;
                     sFnZn2 = sFn;
                     fFi = new FileInfo(sFn);
                     if (!fFi.Exists) MessageBox.Show("Не найден файл" + sFn, "Ошибка", MessageBoxButtons.OK, MessageBoxIcon.Error);
@@ -153,7 +153,7 @@ namespace AdrPro2019
                 {
                     DataM.bsSpZnOp.Position = 1;
                     sFn = ((DataRowView)DataM.bsSpZnOp.Current).Row["FILE_NAME"].ToString();
-                    sFn = DataM.CurDir + "Image\\" + sFn;
+                    sFn = DataM.CurDir + "Image/" + sFn;
                     sFnZn22 = sFn;
                     fFi = new FileInfo(sFn);
                     if (!fFi.Exists) MessageBox.Show("Не найден файл" + sFn, "Ошибка", MessageBoxButtons.OK, MessageBoxIcon.Error);
@@ -175,7 +175,7 @@ namespace AdrPro2019
                     tbNomZnOp3.Text = ((DataRowView)DataM.bsSpZnOp.Current).Row["NOM"].ToString();
                     DataM.bsSpZnOp.Position = 0;
                     sFn = ((DataRowView)DataM.bsSpZnOp.Current).Row["FILE_NAME"].ToString();
-                    sFn = DataM.CurDir + "Image\\" + sFn;
+                    sFn = DataM.CurDir + "Image/" + sFn;
                     sFnZn3 = sFn;
                     fFi = new FileInfo(sFn);
                     if (!fFi.Exists) MessageBox.Show("Не найден файл" + sFn, "Ошибка", MessageBoxButtons.OK, MessageBoxIcon.Error);
@@ -185,7 +185,7 @@ namespace AdrPro2019
                 {
                     DataM.bsSpZnOp.Position = 1;
                     sFn = ((DataRowView)DataM.bsSpZnOp.Current).Row["FILE_NAME"].ToString();
-                    sFn = DataM.CurDir + "Image\\" + sFn;
+                    sFn = DataM.CurDir + "Image/" + sFn;
                     sFnZn33 = sFn;
                     fFi = new FileInfo(sFn);
                     if (!fFi.Exists) MessageBox.Show("Не найден файл" + sFn, "Ошибка", MessageBoxButtons.OK, MessageBoxIcon.Error);
@@ -207,7 +207,7 @@ namespace AdrPro2019
                     tbNomZnOp4.Text = ((DataRowView)DataM.bsSpZnOp.Current).Row["NOM"].ToString();
                     DataM.bsSpZnOp.Position = 0;
                     sFn = ((DataRowView)DataM.bsSpZnOp.Current).Row["FILE_NAME"].ToString();
-                    sFn = DataM.CurDir + "Image\\" + sFn;
+                    sFn = DataM.CurDir + "Image/" + sFn;
                     sFnZn4 = sFn;
                     fFi = new FileInfo(sFn);
                     if (!fFi.Exists) MessageBox.Show("Не найден файл" + sFn, "Ошибка", MessageBoxButtons.OK, MessageBoxIcon.Error);
@@ -217,7 +217,7 @@ namespace AdrPro2019
                 {
                     DataM.bsSpZnOp.Position = 1;
                     sFn = ((DataRowView)DataM.bsSpZnOp.Current).Row["FILE_NAME"].ToString();
-                    sFn = DataM.CurDir + "Image\\" + sFn;
+                    sFn = DataM.CurDir + "Image/" + sFn;
                     sFnZn44 = sFn;
                     fFi = new FileInfo(sFn);
                     if (!fFi.Exists) MessageBox.Show("Не найден файл" + sFn, "Ошибка", MessageBoxButtons.OK, MessageBoxIcon.Error);

@@ -119,7 +119,7 @@ namespace AdrPro2019
                 // Passes Rej 1 so that fAbout does not refresh the list, which is not created yet.
                 fAbout(1);
             }
-            String BazaPath = StartDir + "\\Baza\\";
+            String BazaPath = StartDir + "/Baza/";
 
             DataM = new ClDataM(BazaPath);
             DataM.fOpenBaz();

@@ -911,8 +911,8 @@ namespace AdrPro2019
 
       // CurDir is joined with no separator, so it must end with a backslash. Image.FromFile throws
       // on a missing file, here inside the paint handler.
-      s0 = DataM.CurDir + "Image\\Tabl1.wmf";
-      s1 = DataM.CurDir + "Image\\Tabl0.wmf";
+      s0 = DataM.CurDir + "Image/Tabl1.wmf";
+      s1 = DataM.CurDir + "Image/Tabl0.wmf";
 
       if (DataM.bsSpImTs.Count > 0) 
       {
@@ -925,7 +925,7 @@ namespace AdrPro2019
           fln = ((DataRowView)DataM.bsSpImTs.Current).Row["FILE_NAME"].ToString();
           if (fln != "")
           {
-            e.Graphics.DrawImage(Image.FromFile(DataM.CurDir + "Image\\" + fln), new Point(i0, j0));               
+            e.Graphics.DrawImage(Image.FromFile(DataM.CurDir + "Image/" + fln), new Point(i0, j0));               
           }
 
             if (DataM.bsSpZnOp.Count > 0)
@@ -943,7 +943,7 @@ namespace AdrPro2019
               if (ind > -1)
               {
                 DataM.bsSpZnOp.Position = ind;
-                s01 = DataM.CurDir + "Image\\" + ((DataRowView)DataM.bsSpZnOp.Current).Row["FILE_NAME"].ToString();
+                s01 = DataM.CurDir + "Image/" + ((DataRowView)DataM.bsSpZnOp.Current).Row["FILE_NAME"].ToString();
                   // On the package options, a sign whose UT is "11" is left out.
                   if (((rbUpak.Checked) || (rbUpak1136.Checked) || (rbUpakLQ.Checked) || (rbUpakLQ.Checked)) && ((DataRowView)DataM.bsSpZnOp.Current).Row["UT"].ToString() == "11") s01 = "";
               }
@@ -951,21 +951,21 @@ namespace AdrPro2019
               if (ind > -1)
               {
                 DataM.bsSpZnOp.Position = ind;
-                s02 = DataM.CurDir + "Image\\" + ((DataRowView)DataM.bsSpZnOp.Current).Row["FILE_NAME"].ToString();
+                s02 = DataM.CurDir + "Image/" + ((DataRowView)DataM.bsSpZnOp.Current).Row["FILE_NAME"].ToString();
                   if (((rbUpak.Checked) || (rbUpak1136.Checked) || (rbUpakLQ.Checked) || (rbUpakLQ.Checked)) && ((DataRowView)DataM.bsSpZnOp.Current).Row["UT"].ToString() == "11") s02 = "";
               }
               ind = DataM.bsSpZnOp.Find("UT", fAn.gr.sNomZnOp3);
               if (ind > -1)
               {
                 DataM.bsSpZnOp.Position = ind;
-                s03 = DataM.CurDir + "Image\\" + ((DataRowView)DataM.bsSpZnOp.Current).Row["FILE_NAME"].ToString();
+                s03 = DataM.CurDir + "Image/" + ((DataRowView)DataM.bsSpZnOp.Current).Row["FILE_NAME"].ToString();
                   if (((rbUpak.Checked) || (rbUpak1136.Checked) || (rbUpakLQ.Checked) || (rbUpakLQ.Checked)) && ((DataRowView)DataM.bsSpZnOp.Current).Row["UT"].ToString() == "11") s03 ="";
               }
               ind = DataM.bsSpZnOp.Find("UT", fAn.gr.sNomZnOp4);
               if (ind > -1)
               {
                 DataM.bsSpZnOp.Position = ind;
-                s04 = DataM.CurDir + "Image\\" + ((DataRowView)DataM.bsSpZnOp.Current).Row["FILE_NAME"].ToString();
+                s04 = DataM.CurDir + "Image/" + ((DataRowView)DataM.bsSpZnOp.Current).Row["FILE_NAME"].ToString();
                   if (((rbUpak.Checked) || (rbUpak1136.Checked) || (rbUpakLQ.Checked) || (rbUpakLQ.Checked)) && ((DataRowView)DataM.bsSpZnOp.Current).Row["UT"].ToString() == "11") s04 = "";    
               }
             }

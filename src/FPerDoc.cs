@@ -561,8 +561,8 @@ namespace AdrPro2019
 				}
 				// sDokTT0 may have been replaced in FPerDoc_Shown, e.g. by Invoice.png under
 				// uiRejPer 1. PictureBox.Load throws if the file is missing, and DataM.CurDir must
-				// end with a path separator because "Image\\" is appended directly.
-				pbIm.Load(DataM.CurDir+"Image\\"+sDokTT0);
+				// end with a path separator because "Image/" is appended directly.
+				pbIm.Load(DataM.CurDir+"Image/"+sDokTT0);
 			}
 			if (rbDokPI.Checked)
 			{
@@ -583,7 +583,7 @@ namespace AdrPro2019
 				rtTrDoc.AppendText("          На первой странице письменных инструкций приводятся меры, которые должны быть приняты членами экипажа транспортного средства в случае аварии или происшествия при перевозке опасного груза. На второй, третьей и четвертой страницах в табличной форме, в зависимости от маркировочных знаков и знаков опасности, присвоенных опасным грузам, приводятся характеристики опасных свойств грузов и дополнительные указания, которые должны выполняться членами экипажа транспортного средства для собственной защиты и защиты окружающей среды. Кроме того, на четвертой странице письменных инструкций перечисляются средства индивидуальной защиты, предназначенные для использования членами экипажа транспортного средства в случае аварии, а также оборудование, необходимое членам экипажа для обеспечения безопасности других участников дорожного движения и принятия мер по первичной ликвидации последствий аварии.\n");
 				rtTrDoc.AppendText("          Члены экипажа транспортного средства перед началом перевозки по номерам образцов знаков опасности, указанным в транспортном документе, или по знакам опасности, нанесенным на упаковки с грузами, могут из письменных инструкций получить краткую информацию об опасных свойствах грузов, принимаемым ими к перевозке, о мерах безопасности и правильных действиях в случае аварии, а также определить перечень предметов дополнительного оборудования и средств индивидуальной защиты, которые должны использоваться в случае аварии.\n");
 				rtTrDoc.AppendText("          \n");
-				pbIm.Load(DataM.CurDir+"Image\\"+sDokPI0);
+				pbIm.Load(DataM.CurDir+"Image/"+sDokPI0);
 			}
 			if (rbDokDPNV.Checked)
 			{
@@ -670,16 +670,16 @@ namespace AdrPro2019
 					// The tank-plus-explosives sample is used only for UN 0331 or 0332 with
 					// uiSpPer 4, 5 or 6, and ubOk3m is not consulted. butViewDok_Click repeats
 					// this choice, so both must change together.
-					if (((fAn.gr.sN_OON=="0331")||(fAn.gr.sN_OON=="0332"))&&((fAn.gr.uiSpPer==4)||(fAn.gr.uiSpPer==5)||(fAn.gr.uiSpPer==6)))  s = DataM.CurDir+"Image\\"+sDokADR_ATAK1;
-					else s = DataM.CurDir+"Image\\"+sDokADR_AK1;
+					if (((fAn.gr.sN_OON=="0331")||(fAn.gr.sN_OON=="0332"))&&((fAn.gr.uiSpPer==4)||(fAn.gr.uiSpPer==5)||(fAn.gr.uiSpPer==6)))  s = DataM.CurDir+"Image/"+sDokADR_ATAK1;
+					else s = DataM.CurDir+"Image/"+sDokADR_AK1;
 				}
 				else
 				{
-					if ((fAn.gr.uiSpPer==4)||(fAn.gr.uiSpPer==7)) s = DataM.CurDir+"Image\\"+sDokADR_AT;
+					if ((fAn.gr.uiSpPer==4)||(fAn.gr.uiSpPer==7)) s = DataM.CurDir+"Image/"+sDokADR_AT;
 					else
 					{
-						if (((fAn.gr.uiSpPer==5)||(fAn.gr.uiSpPer==6))&&(fAn.gr.ubOk3m)) s = DataM.CurDir+"Image\\"+sDokADR_AT;
-						else s = DataM.CurDir+"Image\\"+sDokADR_BK;
+						if (((fAn.gr.uiSpPer==5)||(fAn.gr.uiSpPer==6))&&(fAn.gr.ubOk3m)) s = DataM.CurDir+"Image/"+sDokADR_AT;
+						else s = DataM.CurDir+"Image/"+sDokADR_BK;
 					}
 				}
 				pbIm.Load(s);
@@ -700,7 +700,7 @@ namespace AdrPro2019
 				rtTrDoc.AppendText("          Перевозка грузов повышенной опасности без согласования с уполномоченными подразделениями Национальной полиции Украины, осуществляется в международном сообщении на маршрутах, перечень которых утвержден совместным приказом МВД Украины и Министерства инфраструктуры Украины от 02.03.2016 №\u2002151/89.\n");
 				rtTrDoc.AppendText("          Согласование дорожной перевозки опасного груза осуществляется через центры оказания административных услуг соответствующими подразделениями Национальной полиции Украины. Срок действия согласования маршрута движения транспортных средств при дорожной перевозке опасных грузов составляет не более трех месяцев.\n");
 				rtTrDoc.AppendText("          Работниками Национальной полиции Украины на местах могут вноситься изменения в маршрут движения, если на маршруте перевозки опасного груза возникает повышенная опасность для участников дорожного движения.\n");
-				pbIm.Load(DataM.CurDir+"Image\\"+sDokDozv0);
+				pbIm.Load(DataM.CurDir+"Image/"+sDokDozv0);
 			}
 			if (rbDokDopTS.Checked)
 			{
@@ -862,7 +862,7 @@ namespace AdrPro2019
 					}
 				}
 				// sDokDopTS0 is the preview name. The full-size viewer uses sDokDopTS.
-				pbIm.Load(DataM.CurDir+"Image\\"+sDokDopTS0);
+				pbIm.Load(DataM.CurDir+"Image/"+sDokDopTS0);
 			}
 			if (rbDokZagrKont.Checked)
 			{
@@ -873,7 +873,7 @@ namespace AdrPro2019
 				rtTrDoc.AppendText("          Если дорожная перевозка опасного груза осуществляется перед морской перевозкой (в том числе, перед перевозкой на морском пароме), то к транспортному документу должно прилагаться свидетельство о загрузке контейнера\u200A/\u200Aтранспортного средства, которое выдается лицом, ответственным за загрузку контейнера. Данное свидетельство также составляется на транспортное средство, с опасными грузами, если оно должно загружаться на морское судно.\n");
 				rtTrDoc.AppendText("          В свидетельстве о загрузке контейнера\u200A/\u200Aтранспортного средства обязательно указывается опознавательный номер контейнера и подтверждается, что загрузка выполнена в соответствии с требованиями, установленными Международным кодексом морской перевозки опасных грузов (МКМПОГ). Свидетельство о загрузке контейнера\u200A/\u200Aтранспортного средства подписывается лицом, ответственным за загрузку контейнера (транспортного средства).\n");
 				rtTrDoc.AppendText("          Свидетельство о загрузке большого контейнера\u200A/\u200Aтранспортного средства может быть включено в транспортный документ, в этом случае в транспортном документе только указывается, что загрузка контейнера (транспортного средства) проведена в соответствии с установленными для морского транспорта требованиями, а также приводятся сведения о лице, ответственном за загрузку.\n");
-				pbIm.Load(DataM.CurDir+"Image\\"+sDokZagrKont0);
+				pbIm.Load(DataM.CurDir+"Image/"+sDokZagrKont0);
 			}
 			if (rbKopUtv.Checked)
 			{
@@ -885,7 +885,7 @@ namespace AdrPro2019
 				rtTrDoc.AppendText("          Если страна, из которой отправляется груз, не является договаривающейся стороной ДОПОГ, то условия перевозки должны быть признаны компетентным органом первой страны по маршруту перевозки, которая является договаривающейся стороной ДОПОГ.\n");
 				rtTrDoc.AppendText("          Форма данного документа устанавливается каждой страной-участницей ДОПОГ отдельно.\n");
 				rtTrDoc.AppendText("          Утверждение условий перевозки должно составляться на официальном языке страны отправления и, если этот язык не является английским, немецким или французским, дублироваться на одном из указанных языков, если международными договорами не предусмотрено иное.\n");
-				pbIm.Load(DataM.CurDir+"Image\\"+sKopUtv0);
+				pbIm.Load(DataM.CurDir+"Image/"+sKopUtv0);
 			}
 			if (rbStrax.Checked)
 			{
@@ -909,7 +909,7 @@ namespace AdrPro2019
 				rtTrDoc.AppendText("          С этой целью в процессе перевозки опасных грузов каждый член экипажа автотранспортного средства должен иметь при себе во время перевозки удостоверение личности с фотографией (например, паспорт, заграничный паспорт, водительское удостоверение и т.п.)\n");
 				// sUdEk0 is replaced in FPerDoc_Shown under uiRejPer 1 and under other non-zero
 				// values.
-				pbIm.Load(DataM.CurDir+"Image\\"+sUdEk0);
+				pbIm.Load(DataM.CurDir+"Image/"+sUdEk0);
 			}
 			if (rbSpecRazr.Checked)
 			{
@@ -919,7 +919,7 @@ namespace AdrPro2019
 				rtTrDoc.AppendText("\n\n");
 				rtTrDoc.AppendText("          Многие опасные грузы в случае их утечки, поджога или взрыва могут привести к серьезным последствиям, таким как многочисленные людские жертвы или массовые разрушения. Поэтому транспортные средства с определенными опасными грузами могут быть использованы для подготовки и проведения террористических актов. В ДОПОГ такие грузы называются грузами повышенной опасности. Грузами повышенной опасности являются грузы, упомянутые в разделе 1.10.3 ДОПОГ. \n");
 				rtTrDoc.AppendText("          Перевозка грузов повышенной опасности осуществляется в соответствии со специальным разрешением, выдаваемым Ространснадзром, в котором могут предусматриваться и маршруты перевозки опасного груза.\n");
-				pbIm.Load(DataM.CurDir+"Image\\"+sSpecRazr0);
+				pbIm.Load(DataM.CurDir+"Image/"+sSpecRazr0);
 			}
 			// Runs on every call, after whichever block ran, and appends below the current text.
 			fPutSpecPol();
@@ -944,33 +944,33 @@ namespace AdrPro2019
 			{
 				// The transport document uses fixed file names and adds two entries instead of one
 				// FileName. The invoice is added only under uiRejPer 1, and before the CMR entry.
-				if (fAn.gr.uiRejPer==1) f2.mIm.fAddPos(DataM.CurDir+"Image\\Invoice.png","","","Накладная для внутренних перевозок");
-				f2.mIm.fAddPos(DataM.CurDir+"Image\\transport-documents.png","","","CMR-накладная для международных перевозок");
+				if (fAn.gr.uiRejPer==1) f2.mIm.fAddPos(DataM.CurDir+"Image/Invoice.png","","","Накладная для внутренних перевозок");
+				f2.mIm.fAddPos(DataM.CurDir+"Image/transport-documents.png","","","CMR-накладная для международных перевозок");
 			}
-			if (rbDokPI.Checked) f2.FileName = DataM.CurDir+"Image\\"+sDokPI;
+			if (rbDokPI.Checked) f2.FileName = DataM.CurDir+"Image/"+sDokPI;
 			if (rbDokDPNV.Checked)
 			{
 				if (fAn.gr.sKlas=="1")
 				{
-					if (((fAn.gr.sN_OON=="0331")||(fAn.gr.sN_OON=="0332"))&&((fAn.gr.uiSpPer==4)||(fAn.gr.uiSpPer==5)||(fAn.gr.uiSpPer==6)))  f2.FileName = DataM.CurDir+"Image\\"+sDokADR_ATAK1;
-					else f2.FileName = DataM.CurDir+"Image\\"+sDokADR_AK1;
+					if (((fAn.gr.sN_OON=="0331")||(fAn.gr.sN_OON=="0332"))&&((fAn.gr.uiSpPer==4)||(fAn.gr.uiSpPer==5)||(fAn.gr.uiSpPer==6)))  f2.FileName = DataM.CurDir+"Image/"+sDokADR_ATAK1;
+					else f2.FileName = DataM.CurDir+"Image/"+sDokADR_AK1;
 				}
 				else
 				{
-					if ((fAn.gr.uiSpPer==4)||(fAn.gr.uiSpPer==7)) f2.FileName = DataM.CurDir+"Image\\"+sDokADR_AT;
+					if ((fAn.gr.uiSpPer==4)||(fAn.gr.uiSpPer==7)) f2.FileName = DataM.CurDir+"Image/"+sDokADR_AT;
 					else
 					{
-						if (((fAn.gr.uiSpPer==5)||(fAn.gr.uiSpPer==6))&&(fAn.gr.ubOk3m)) f2.FileName = DataM.CurDir+"Image\\"+sDokADR_AT;
-						else f2.FileName = DataM.CurDir+"Image\\"+sDokADR_BK;
+						if (((fAn.gr.uiSpPer==5)||(fAn.gr.uiSpPer==6))&&(fAn.gr.ubOk3m)) f2.FileName = DataM.CurDir+"Image/"+sDokADR_AT;
+						else f2.FileName = DataM.CurDir+"Image/"+sDokADR_BK;
 					}
 				}
 			}
-			if (rbDokDozv.Checked) f2.FileName = DataM.CurDir+"Image\\"+sDokDozv;
-			if (rbDokDopTS.Checked) f2.FileName = DataM.CurDir+"Image\\"+sDokDopTS;
-			if (rbDokZagrKont.Checked) f2.FileName = DataM.CurDir+"Image\\"+sDokZagrKont;
-			if (rbKopUtv.Checked) f2.FileName = DataM.CurDir+"Image\\"+sKopUtv;
-			if (rbUdEk.Checked) f2.FileName = DataM.CurDir+"Image\\"+sUdEk;
-			if (rbSpecRazr.Checked) f2.FileName = DataM.CurDir+"Image\\"+sSpecRazr;
+			if (rbDokDozv.Checked) f2.FileName = DataM.CurDir+"Image/"+sDokDozv;
+			if (rbDokDopTS.Checked) f2.FileName = DataM.CurDir+"Image/"+sDokDopTS;
+			if (rbDokZagrKont.Checked) f2.FileName = DataM.CurDir+"Image/"+sDokZagrKont;
+			if (rbKopUtv.Checked) f2.FileName = DataM.CurDir+"Image/"+sKopUtv;
+			if (rbUdEk.Checked) f2.FileName = DataM.CurDir+"Image/"+sUdEk;
+			if (rbSpecRazr.Checked) f2.FileName = DataM.CurDir+"Image/"+sSpecRazr;
 			// A form shown with ShowDialog is not disposed when it closes, so it is released here
 			// explicitly.
 			f2.ShowDialog();

@@ -9,7 +9,7 @@ namespace AdrPro2019
     public partial class FSovmZagr : Form
     {
         /// <summary>
-        /// CurDir is used directly as a path prefix before "Image\\", so it has to end with a
+        /// CurDir is used directly as a path prefix before "Image/", so it has to end with a
         /// separator.
         /// </summary>
         public ClDataM DataM;
@@ -46,7 +46,7 @@ namespace AdrPro2019
                 else if (fAn.gr.ubOkLQ == true)
                 {
                     rtSovmZagr.AppendText("     Запрещается совместная погрузка опасных грузов, упакованных в ограниченных количествах, с взрывчатыми веществами и изделиями любого типа, за исключением взрывчатых веществ и изделий подкласса 1.4 и опасных грузов с № ООН 0161 Порох бездымный и № ООН 0499 Взрывчатое вещество метательное твердое.");
-                    sIm = DataM.CurDir + "Image\\SovmZagrLQ.png";
+                    sIm = DataM.CurDir + "Image/SovmZagrLQ.png";
                     pbSovmZagr.Load(sIm);
                 }
                 else if (fAn.gr.msNN_ZN_OP.Count > 1 && fAn.gr.msNN_ZN_OP[0] == "4.1" && fAn.gr.msNN_ZN_OP[1] == "1")
@@ -63,21 +63,21 @@ namespace AdrPro2019
                 {
                     rtSovmZagr.AppendText("     Опасный груз запрещается загружать совместно в одно и то же транспортное средство или контейнер с упаковками, имеющими знаки опасности №№ 1, 1.4 (кроме 1.4S), 1.5, 1.6, 4.1+1");
                     rtSovmZagr.AppendText("\n\n");
-                    sIm = DataM.CurDir + "Image\\SovmZagr4.png";
+                    sIm = DataM.CurDir + "Image/SovmZagr4.png";
                     pbSovmZagr.Load(sIm);
                 }
                 else if (fAn.gr.sN_OON == "2990" || fAn.gr.sN_OON == "3072" || fAn.gr.sN_OON == "3268")
                 {
                     rtSovmZagr.AppendText("     Опасный груз запрещается загружать совместно в одно и то же транспортное средство или контейнер с упаковками, маркированными знаками опасности №№ 4.1+1, 5.2+1");
                     rtSovmZagr.AppendText("\n\n");
-                    sIm = DataM.CurDir + "Image\\SovmZagr3.png";
+                    sIm = DataM.CurDir + "Image/SovmZagr3.png";
                     pbSovmZagr.Load(sIm);
                 }
                 else if (fAn.gr.sKlas != "1")
                 {
                     rtSovmZagr.AppendText("     Опасный груз запрещается загружать совместно в одно и то же транспортное средство или контейнер с упаковками, имеющими знаки опасности №№ 1, 1.4 (кроме 1.4S), 1.5, 1.6, 4.1+1, 5.2+1");
                     rtSovmZagr.AppendText("\n\n");
-                    sIm = DataM.CurDir + "Image\\SovmZagr1.png";
+                    sIm = DataM.CurDir + "Image/SovmZagr1.png";
                     pbSovmZagr.Load(sIm);
                 }
                 else
@@ -129,7 +129,7 @@ namespace AdrPro2019
                     {
                         rtSovmZagr.AppendText("     Опасный груз запрещается загружать совместно в одно и то же транспортное средство или контейнер с упаковками, содержащими опасные грузы класса 1 групп совместимости A и L, а также с упаковками, имеющими такие знаки опасности №№ 4.1+1, 5.2+1:");
                         rtSovmZagr.AppendText("\n\n");
-                        sIm = DataM.CurDir + "Image\\SovmZagr3.png";
+                        sIm = DataM.CurDir + "Image/SovmZagr3.png";
                         pbSovmZagr.Load(sIm);
                     }
                     else
@@ -219,12 +219,12 @@ namespace AdrPro2019
             // Loaded after the text, so these diagrams set sIm for modes 4 and 5.
             if (fAn.gr.uiSpPer == 4)//цистерны
             {
-                sIm = DataM.CurDir + "Image\\ImCist.wmf";
+                sIm = DataM.CurDir + "Image/ImCist.wmf";
                 pbSovmZagr.Load(sIm);
             }
             if (fAn.gr.uiSpPer == 5)//контейнеры
             {
-                sIm = DataM.CurDir + "Image\\ImKontCist.wmf";
+                sIm = DataM.CurDir + "Image/ImKontCist.wmf";
                 pbSovmZagr.Load(sIm);
             }
             if (fAn.gr.uiSpPer == 0 || fAn.gr.uiSpPer == 1)

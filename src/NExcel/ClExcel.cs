@@ -4,8 +4,9 @@ using Excel = Microsoft.Office.Interop.Excel;
 
 namespace NExcel {
     /// <summary>
-    /// No method here assigns ExApp or ExSheet, so the caller must set them before any call. Each
-    /// method that uses ExRan overwrites it, so it holds the last range touched.
+    /// The constructors start Excel and set ExApp, ExBooks, ExBook, ExSheets and ExSheet (the first
+    /// sheet), which every method relies on. Each method that uses ExRan overwrites it, so it holds
+    /// the last range touched.
     /// </summary>
     public class ClExcel {
         public Excel.Application ExApp;
@@ -14,6 +15,31 @@ namespace NExcel {
         public Excel.Sheets ExSheets;
         public Excel._Worksheet ExSheet;
         public Excel.Range ExRan;
+
+        /// <summary>
+        /// Открытие книги из файла
+        /// </summary>
+        /// <param name="FileName">Имя файла книги</param>
+        public ClExcel(string FileName) {
+            // The workbook is opened for reading; ExSheet is its first sheet.
+            ExApp = new Excel.Application();
+            ExBooks = ExApp.Workbooks;
+            ExBook = ExBooks.Open(FileName);
+            ExSheets = ExBook.Worksheets;
+            ExSheet = (Excel._Worksheet)ExSheets[1];
+        }
+
+        /// <summary>
+        /// Создание новой книги
+        /// </summary>
+        public ClExcel() {
+            // The new workbook is unsaved, so Excel asks to save it when it quits.
+            ExApp = new Excel.Application();
+            ExBooks = ExApp.Workbooks;
+            ExBook = ExBooks.Add();
+            ExSheets = ExBook.Worksheets;
+            ExSheet = (Excel._Worksheet)ExSheets[1];
+        }
 
         /// <summary>
         /// Установить ориентацию страницы
@@ -76,6 +102,30 @@ namespace NExcel {
             Otv = Convert.ToString(ExSheet.Range[s].Value2);
             if (Otv == null) Otv = "";
             return Otv;
+        }
+
+        /// <summary>
+        /// Записать значение ячейки
+        /// </summary>
+        /// <param name="Cel">Строка ячейки</param>
+        /// <param name="Row">Номер строки</param>
+        /// <param name="Value">Значение</param>
+        public void fSetValue(string Cel, int Row, string Value) {
+            ExSheet.Range[Cel + Row.ToString()].Value2 = Value;
+        }
+
+        /// <summary>
+        /// Записать значение в диапазон ячеек
+        /// </summary>
+        /// <param name="Col1">Строка первой ячейки</param>
+        /// <param name="Row1">Номер строки первой ячейки</param>
+        /// <param name="Col2">Строка второй ячейки</param>
+        /// <param name="Row2">Номер строки второй ячейки</param>
+        /// <param name="Value">Значение</param>
+        public void fSetValue(string Col1, int Row1, string Col2, int Row2, string Value) {
+            // Meant for a block merged by fMerge, which shows the value of its upper-left cell.
+            ExRan = ExSheet.Range[Col1 + Row1.ToString(), Col2 + Row2.ToString()];
+            ExRan.Value2 = Value;
         }
 
 

@@ -45,6 +45,16 @@ namespace NWord {
         }
 
         /// <summary>
+        /// Переход к закладке
+        /// </summary>
+        public void fGoToBM(string BM) {
+            // The selection goes to bookmark BM of wDoc, so the next fPutText types there.
+            object o = BM;
+            selRange = wDoc.Bookmarks.get_Item(ref o).Range;
+            selRange.Select();
+        }
+
+        /// <summary>
         /// Вставка строки
         /// </summary>
         public void fPutText(String s) {
