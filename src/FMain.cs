@@ -68,6 +68,8 @@ namespace AdrPro2019
         {
             InitializeComponent();
             pSetAppStart = new StartSettings();
+            // "deb" on the command line starts the service mode.
+            OkDeb = param.Contains("deb");
         }
 
         /// <summary>
@@ -1039,9 +1041,10 @@ namespace AdrPro2019
         /// <summary>
         /// Sets OkDemo whenever the drive-derived number differs from the number derived from
         /// KodPr. It needs fLoadSet to have run first, because KodPr comes from the saved settings.
-        /// The caption and the limit label are updated here as well.
+        /// The caption and the limit label are updated here as well. The registration dialog
+        /// (FRegPasw) calls it after storing a new code.
         /// </summary>
-        private Boolean fTestDemo()
+        public Boolean fTestDemo()
         {
             if (RegContri == 0)
             {

@@ -1033,7 +1033,7 @@ namespace AdrPro2019
 							// stays empty. Position must be moved to the found index before
 							// Current reflects that row.
 							int iNom = DataM.bsSpZnOp.Find("UT",fAn.gr.sNomZnOp1);
-							if (iNom>0)
+							if (iNom>=0)
 							{
 								DataM.bsSpZnOp.Position = iNom;
 								sPr = ((DataRowView)DataM.bsSpZnOp.Current).Row["NOM"].ToString();
@@ -1048,7 +1048,7 @@ namespace AdrPro2019
 					if ((fAn.gr.sNomZnOp2!="")&&(fAn.gr.sNomZnOp2!="10")&&(fAn.gr.sNomZnOp2!="11"))
 					{
 						int iNom = DataM.bsSpZnOp.Find("UT",fAn.gr.sNomZnOp2);
-						if (iNom>0)
+						if (iNom>=0)
 						{
 							DataM.bsSpZnOp.Position = iNom;
 							sRez2 += ((DataRowView)DataM.bsSpZnOp.Current).Row["NOM"].ToString();
@@ -1057,7 +1057,7 @@ namespace AdrPro2019
 					if ((fAn.gr.sNomZnOp3!="")&&(fAn.gr.sNomZnOp3!="10")&&(fAn.gr.sNomZnOp3!="11"))
 					{
 						int iNom = DataM.bsSpZnOp.Find("UT",fAn.gr.sNomZnOp3);
-						if (iNom>0)
+						if (iNom>=0)
 						{
 							DataM.bsSpZnOp.Position = iNom;
 							if (sRez2!="") sRez2+=",";
@@ -1067,7 +1067,7 @@ namespace AdrPro2019
 					if ((fAn.gr.sNomZnOp4!="")&&(fAn.gr.sNomZnOp4!="10")&&(fAn.gr.sNomZnOp4!="11"))
 					{
 						int iNom = DataM.bsSpZnOp.Find("UT",fAn.gr.sNomZnOp4);
-						if (iNom>0)
+						if (iNom>=0)
 						{
 							DataM.bsSpZnOp.Position = iNom;
 							if (sRez2!="") sRez2+=",";

@@ -131,7 +131,6 @@ namespace AdrPro2019
             this.tbButtonOk.TabIndex = 70;
             this.tbButtonOk.Text = "Сохранить";
             this.tbButtonOk.UseVisualStyleBackColor = true;
-            this.tbButtonOk.Visible = false;
             this.tbButtonOk.Click += new System.EventHandler(this.ButtonOk_Click);
             // 
             // label46

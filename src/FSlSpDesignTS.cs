@@ -347,7 +347,7 @@ namespace AdrPro2019
 				}
 				if(dr.Row["KOD_CIST1"].ToString()!="" || dr.Row["KOD_CIST2"].ToString()!="" 
 					|| dr.Row["KOD_CIST3"].ToString()!="" || dr.Row["KOD_CIST4"].ToString()!=""
-					|| dr.Row["KOD_CIST51"].ToString()!="") 
+					|| dr.Row["KOD_CIST5"].ToString()!="") 
 				{
 					S+="Код цистерны - "+dr.Row["KOD_CIST1"].ToString()+dr.Row["KOD_CIST2"].ToString()
 						+dr.Row["KOD_CIST3"].ToString()+dr.Row["KOD_CIST4"].ToString()

@@ -1331,7 +1331,8 @@ namespace AdrPro2019
                         InsertCom.Parameters["@SOST"].Value = sDta1;
                         InsertCom.Connection = DataM.oleDbConnect;
                         InsertCom.ExecuteNonQuery();
-                        Ex1.fSetValue("G", iEx, "OK");
+                        // iEx has already moved past this goods' line of the sheet.
+                        Ex1.fSetValue("G", iEx - 1, "OK");
                         }
                     labelBar.Text = sN_OON;
                     Update();
@@ -1607,9 +1608,10 @@ namespace AdrPro2019
                             }
 
 
-                        // TRANSP_KAT must be a non-null integer here, or the cast throws.
+                        // TRANSP_KAT must be a non-null integer here, or the cast throws. Besides
+                        // 0 to 4, the import stores -1 (no category) and -2 ("-").
                         iSpecPol = (int)((DataRowView)DataM.bsSpGr.Current).Row["TRANSP_KAT"];
-                        if (iSpecPol < 0 && iSpecPol > 4)
+                        if (iSpecPol < -2 || iSpecPol > 4)
                             {
                             if (MessageBox.Show("Неправильно указана транспортная категория",
                                  "Продолжить?",
@@ -1738,7 +1740,7 @@ namespace AdrPro2019
                                 }
                             else
                                 {
-                                if (iSpecPol > 0)
+                                if (iSpecPol >= 0)
                                     {
                                     DataM.bsSpSpecPol.Position = iSpecPol;
                                     iSpecPol = (int)((DataRowView)DataM.bsSpSpecPol.Current).Row["POLE"];
@@ -1772,7 +1774,7 @@ namespace AdrPro2019
                                 }
                             else
                                 {
-                                    if (iSpecPol > 0)
+                                    if (iSpecPol >= 0)
                                         {
                                         DataM.bsSpSpecPol.Position = iSpecPol;
                                         iSpecPol = (int)((DataRowView)DataM.bsSpSpecPol.Current).Row["POLE"];
@@ -1805,7 +1807,7 @@ namespace AdrPro2019
                                 }
                             else
                                 {
-                                if (iSpecPol > 0)
+                                if (iSpecPol >= 0)
                                     {
                                     DataM.bsSpSpecPol.Position = iSpecPol;
                                     iSpecPol = (int)((DataRowView)DataM.bsSpSpecPol.Current).Row["POLE"];
@@ -1839,7 +1841,7 @@ namespace AdrPro2019
                                 }
                             else
                                 {
-                                if (iSpecPol > 0)
+                                if (iSpecPol >= 0)
                                     {
                                     DataM.bsSpSpecPol.Position = iSpecPol;
                                     iSpecPol = (int)((DataRowView)DataM.bsSpSpecPol.Current).Row["POLE"];

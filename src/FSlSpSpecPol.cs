@@ -210,15 +210,15 @@ namespace AdrPro2019
             // Prefills the new entry's type and field from the current filter by matching item
             // text. FindString returns -1 when no item starts with that text, which leaves the
             // combo empty.
-            if (cbTip.SelectedIndex > 0 &&
+            if (cbTip.SelectedIndex >= 0 &&
                 cbTip.SelectedIndex <5)
             {
                 F.cbTip.SelectedIndex =F.cbTip
                     .FindString(cbTip.SelectedItem.ToString());
             }
 
-            if (cbPole.SelectedIndex > 0 &&
-                cbPole.SelectedIndex < 11)
+            if (cbPole.SelectedIndex >= 0 &&
+                cbPole.SelectedIndex < 12)
             {
                 F.cbPole.SelectedIndex = F.cbPole
                     .FindString(cbPole.SelectedItem.ToString());

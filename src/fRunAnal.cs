@@ -244,7 +244,6 @@ namespace AdrPro2019
 
           gr.sTunel = ((DataRowView)DataM.bsSpGr.Current).Row["TUNEL"].ToString();
           gr.sPer = ((DataRowView)DataM.bsSpGr.Current).Row["PER"].ToString();
-          gr.iOpOs = 0;
           // These start in line with the designer defaults: CBOk3 and CBOk3000Pov begin checked,
           // the other boxes unchecked.
           gr.ubOk3m = true;
