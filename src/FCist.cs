@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
-using System.Drawing;
 using System.Windows.Forms;
 
 namespace AdrPro2019
@@ -27,12 +26,12 @@ namespace AdrPro2019
         {
             tbNAZV.Text = fAn.tbNAZV.Text;
             rtbCist.Clear();
-            fAddBold("Цистерны ДОПОГ (глава 6.8)\n");
+            ClRtb.fAddBold(rtbCist, "Цистерны ДОПОГ (глава 6.8)\n");
             rtbCist.AppendText("Код цистерны: " + (fAn.gr.sCDopKod != "" ? fAn.gr.sCDopKod : "не назначен") + "\n");
             rtbCist.AppendText("Допускаются также цистерны с кодом более высокого уровня по иерархии 4.3.4.1.2.\n");
             fPutSp(fAn.gr.msCDopSp);
             rtbCist.AppendText("\n");
-            fAddBold("Переносные цистерны (глава 6.7)\n");
+            ClRtb.fAddBold(rtbCist, "Переносные цистерны (глава 6.7)\n");
             rtbCist.AppendText("Инструкция по переносным цистернам: " + (fAn.gr.sPcOONInstr != "" ? fAn.gr.sPcOONInstr : "не назначена") + "\n");
             fPutSp(fAn.gr.msPcOONSp);
             // The lookups filtered the shared source; the filter is cleared again.
@@ -50,19 +49,12 @@ namespace AdrPro2019
             rtbCist.AppendText("Специальные положения:\n");
             foreach (string s in mSp)
             {
-                fAddBold(s);
+                ClRtb.fAddBold(rtbCist, s);
                 DataM.bsSpSpecPol.Filter = "(KOD='" + s.Replace("'", "''") + "')";
                 if (DataM.bsSpSpecPol.Count > 0)
                     rtbCist.AppendText(" - " + ((DataRowView)DataM.bsSpSpecPol.Current).Row["NAZV"].ToString());
                 rtbCist.AppendText("\n");
             }
-        }
-
-        void fAddBold(string s)
-        {
-            rtbCist.SelectionFont = new Font(this.Font.Name, this.Font.Size, FontStyle.Bold);
-            rtbCist.SelectedText = s;
-            rtbCist.SelectionFont = new Font(this.Font.Name, this.Font.Size, FontStyle.Regular);
         }
     }
 }

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
-using System.Drawing;
 using System.IO;
 using System.Windows.Forms;
 
@@ -103,10 +102,10 @@ namespace AdrPro2019
                 return;
             }
             DataRow r = ((DataRowView)bsDesignTS.Current).Row;
-            fAddBold(r["P_DOPOG"].ToString() + "  " + r["TITLE"].ToString() + "\n\n");
+            ClRtb.fAddBold(rtbText, r["P_DOPOG"].ToString() + "  " + r["TITLE"].ToString() + "\n\n");
             for (int i = 1; i <= 3; i++)
             {
-                if (r["TITLE" + i].ToString() != "") fAddBold(r["TITLE" + i].ToString() + "\n");
+                if (r["TITLE" + i].ToString() != "") ClRtb.fAddBold(rtbText, r["TITLE" + i].ToString() + "\n");
                 if (r["TEXT" + i].ToString() != "") rtbText.AppendText(r["TEXT" + i].ToString() + "\n\n");
             }
             string sIm = r["IMG1"].ToString();
@@ -115,13 +114,6 @@ namespace AdrPro2019
                 string s = Path.Combine(Path.Combine(Path.Combine(DataM.CurDir, "Image"), "DesignTS"), sIm);
                 if (File.Exists(s)) pbIm.Load(s);
             }
-        }
-
-        void fAddBold(string s)
-        {
-            rtbText.SelectionFont = new Font(this.Font.Name, this.Font.Size, FontStyle.Bold);
-            rtbText.SelectedText = s;
-            rtbText.SelectionFont = new Font(this.Font.Name, this.Font.Size, FontStyle.Regular);
         }
     }
 }

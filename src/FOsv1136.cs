@@ -1,22 +1,17 @@
 using System;
-using System.Drawing;
-using System.Windows.Forms;
 
 namespace AdrPro2019
 {
     /// <summary>
     /// The 1.1.3.6 exemption (quantities carried per transport unit) for the goods of fAn.
-    /// "Да" returns DialogResult.OK and "Нет" DialogResult.No, which FRunAnal turns into the
-    /// state of its checkbox.
     /// </summary>
-    public partial class FOsv1136 : Form
+    public partial class FOsv1136 : FOsv
     {
         /// <summary>
         /// DataM, fAn and sKol must be assigned before the form is shown. DataM is handed on to
         /// the calculator FRasch1136, which picks further goods with it.
         /// </summary>
         public ClDataM DataM;
-        public FRunAnal fAn;
         /// <summary>
         /// The limit with its measure as FRunAnal shows it, for example "1 000 л (общее количество)".
         /// </summary>
@@ -29,7 +24,6 @@ namespace AdrPro2019
 
         private void FOsv1136_Load(object sender, EventArgs e)
         {
-            tbNAZV.Text = fAn.tbNAZV.Text;
             lVopr.Text = "Количество опасного груза в транспортной единице не превышает " + sKol + "?";
             fSetText();
         }
@@ -40,10 +34,10 @@ namespace AdrPro2019
         void fSetText()
         {
             rtbOsv.Clear();
-            fAddBold("Транспортная категория груза: " + fAn.gr.iTranspKat.ToString() + "\n");
-            fAddBold("Максимальное количество на транспортную единицу: " + sKol + "\n\n");
+            ClRtb.fAddBold(rtbOsv, "Транспортная категория груза: " + fAn.gr.iTranspKat.ToString() + "\n");
+            ClRtb.fAddBold(rtbOsv, "Максимальное количество на транспортную единицу: " + sKol + "\n\n");
 
-            fAddBold("Максимальное общее количество на транспортную единицу по транспортным категориям (1.1.3.6.3):\n");
+            ClRtb.fAddBold(rtbOsv, "Максимальное общее количество на транспортную единицу по транспортным категориям (1.1.3.6.3):\n");
             rtbOsv.AppendText("     0 — изъятие не применяется;\n");
             rtbOsv.AppendText("     1 — 20;\n");
             rtbOsv.AppendText("     2 — 333;\n");
@@ -51,22 +45,15 @@ namespace AdrPro2019
             rtbOsv.AppendText("     4 — не ограничено.\n");
             rtbOsv.AppendText("     Количество указывается: для изделий — масса брутто в килограммах (для изделий класса 1 — масса нетто взрывчатого вещества), для твердых веществ, сжиженных и растворенных газов — масса нетто в килограммах, для жидкостей — общее количество в литрах, для сжатых и адсорбированных газов и химических продуктов под давлением — вместимость сосудов по воде в литрах.\n\n");
 
-            fAddBold("Грузы разных транспортных категорий (1.1.3.6.4):\n");
+            ClRtb.fAddBold(rtbOsv, "Грузы разных транспортных категорий (1.1.3.6.4):\n");
             rtbOsv.AppendText("     Если в одной транспортной единице перевозятся опасные грузы разных транспортных категорий, сумма количества грузов категории 1, умноженного на 50, количества грузов категории 2, умноженного на 3, и количества грузов категории 3 не должна превышать 1 000. Расчет выполняется кнопкой «Расчет для нескольких грузов».\n\n");
 
-            fAddBold("Если количество не превышает указанного, не применяются (1.1.3.6.2):\n");
+            ClRtb.fAddBold(rtbOsv, "Если количество не превышает указанного, не применяются (1.1.3.6.2):\n");
             rtbOsv.AppendText("     глава 1.10 (охрана), кроме отдельных взрывчатых веществ и изделий класса 1; глава 5.3 (таблички оранжевого цвета и большие знаки опасности на транспортном средстве); письменные инструкции (5.4.3); требования части 8, кроме указанных ниже, в том числе свидетельство о подготовке водителя (8.2.1); часть 9 (допущение транспортного средства).\n\n");
 
-            fAddBold("Остаются обязательными:\n");
+            ClRtb.fAddBold(rtbOsv, "Остаются обязательными:\n");
             rtbOsv.AppendText("     транспортный документ (8.1.2.1 a)); один переносной огнетушитель вместимостью не менее 2 кг (8.1.4.2); подготовка лиц, участвующих в перевозке (8.2.3); запрещение вскрывать упаковки (8.3.3), пользоваться переносными осветительными приборами с открытым пламенем (8.3.4) и курить (8.3.5); требования к таре, маркировке и знакам опасности на упаковках.\n");
             rtbOsv.SelectionStart = 0;
-        }
-
-        void fAddBold(string s)
-        {
-            rtbOsv.SelectionFont = new Font(this.Font.Name, this.Font.Size, FontStyle.Bold);
-            rtbOsv.SelectedText = s;
-            rtbOsv.SelectionFont = new Font(this.Font.Name, this.Font.Size, FontStyle.Regular);
         }
 
         //расчет для нескольких грузов

@@ -1,20 +1,13 @@
 using System;
-using System.Drawing;
-using System.Windows.Forms;
 
 namespace AdrPro2019
 {
     /// <summary>
-    /// The excepted quantities exemption (ADR chapter 3.5) for the goods of fAn. "Да" returns
-    /// DialogResult.OK and "Нет" DialogResult.No, which FRunAnal turns into the state of
-    /// cbOkOsvKol.
+    /// The excepted quantities exemption (ADR chapter 3.5) for the goods of fAn (FRunAnal's
+    /// cbOkOsvKol).
     /// </summary>
-    public partial class FOsvKol : Form
+    public partial class FOsvKol : FOsv
     {
-        /// <summary>
-        /// Must be assigned before the form is shown; Load reads fAn.gr and fAn.tbNAZV.
-        /// </summary>
-        public FRunAnal fAn;
         /// <summary>
         /// Table 3.5.1.2: the most per inner and per outer packaging for E1 to E5 (index 1 to 5).
         /// E0 (index 0) allows nothing.
@@ -29,46 +22,38 @@ namespace AdrPro2019
 
         private void FOsvKol_Load(object sender, EventArgs e)
         {
-            tbNAZV.Text = fAn.tbNAZV.Text;
             string sKod = fAn.gr.sOsvKol;
             int ind = Array.IndexOf(new string[] { "E0", "E1", "E2", "E3", "E4", "E5" }, sKod);
             // Grams for solids and articles, millilitres for liquids and gases (3.5.1.2).
             string sEd = (fAn.gr.sSost == "S" || fAn.gr.sSost == "R") ? "г" : "мл";
-            rtbOsvKol.Clear();
-            fAddBold("Код освобожденного количества (колонка 7b таблицы А): " + sKod + "\n");
+            rtbOsv.Clear();
+            ClRtb.fAddBold(rtbOsv, "Код освобожденного количества (колонка 7b таблицы А): " + sKod + "\n");
             if (ind > 0)
             {
                 string sKol = "не более " + mVnutr[ind].ToString() + " " + sEd + " во внутренней таре и " + mNarug[ind].ToString() + " " + sEd + " в наружной таре";
                 lVopr.Text = "Опасный груз упакован в освобожденных количествах (" + sKol + ")?";
-                rtbOsvKol.AppendText("     Количество груза: " + sKol + " (3.5.1.2).\n\n");
+                rtbOsv.AppendText("     Количество груза: " + sKol + " (3.5.1.2).\n\n");
             }
             else
             {
-                rtbOsvKol.AppendText("     Перевозка в освобожденных количествах не разрешается.\n\n");
+                rtbOsv.AppendText("     Перевозка в освобожденных количествах не разрешается.\n\n");
             }
-            fAddBold("Максимальное количество нетто (г — для твердых веществ, мл — для жидкостей и газов) по кодам (3.5.1.2):\n");
-            rtbOsvKol.AppendText("     E0 — перевозка в освобожденных количествах не разрешается;\n");
+            ClRtb.fAddBold(rtbOsv, "Максимальное количество нетто (г — для твердых веществ, мл — для жидкостей и газов) по кодам (3.5.1.2):\n");
+            rtbOsv.AppendText("     E0 — перевозка в освобожденных количествах не разрешается;\n");
             for (int i = 1; i < mVnutr.Length; i++)
-                rtbOsvKol.AppendText("     E" + i.ToString() + " — на единицу внутренней тары " + mVnutr[i].ToString() + ", на единицу наружной тары " + mNarug[i].ToString() + ";\n");
-            rtbOsvKol.AppendText("\n");
+                rtbOsv.AppendText("     E" + i.ToString() + " — на единицу внутренней тары " + mVnutr[i].ToString() + ", на единицу наружной тары " + mNarug[i].ToString() + ";\n");
+            rtbOsv.AppendText("\n");
 
-            fAddBold("Условия перевозки в освобожденных количествах:\n");
-            rtbOsvKol.AppendText("     Тара состоит из внутренней тары, промежуточной тары и прочной жесткой наружной тары; внутренняя тара изготавливается из пластмассы толщиной не менее 0,2 мм или из стекла, фарфора, керамики, металла, и ее затвор надежно закрепляется (3.5.2).\n");
-            rtbOsvKol.AppendText("     Упаковка в сборе должна выдерживать испытания на падение с высоты 1,8 м и на штабелирование (3.5.3).\n");
-            rtbOsvKol.AppendText("     Упаковки маркируются знаком освобожденного количества с номером первого знака опасности из колонки 5 таблицы А (3.5.4).\n");
-            rtbOsvKol.AppendText("     В транспортном средстве или контейнере может перевозиться не более 1000 упаковок (3.5.5).\n");
-            rtbOsvKol.AppendText("     Если груз сопровождается документом (например, накладной CMR), в нем указываются слова «Опасные грузы в освобожденных количествах» и число упаковок (3.5.6).\n\n");
+            ClRtb.fAddBold(rtbOsv, "Условия перевозки в освобожденных количествах:\n");
+            rtbOsv.AppendText("     Тара состоит из внутренней тары, промежуточной тары и прочной жесткой наружной тары; внутренняя тара изготавливается из пластмассы толщиной не менее 0,2 мм или из стекла, фарфора, керамики, металла, и ее затвор надежно закрепляется (3.5.2).\n");
+            rtbOsv.AppendText("     Упаковка в сборе должна выдерживать испытания на падение с высоты 1,8 м и на штабелирование (3.5.3).\n");
+            rtbOsv.AppendText("     Упаковки маркируются знаком освобожденного количества с номером первого знака опасности из колонки 5 таблицы А (3.5.4).\n");
+            rtbOsv.AppendText("     В транспортном средстве или контейнере может перевозиться не более 1000 упаковок (3.5.5).\n");
+            rtbOsv.AppendText("     Если груз сопровождается документом (например, накладной CMR), в нем указываются слова «Опасные грузы в освобожденных количествах» и число упаковок (3.5.6).\n\n");
 
-            fAddBold("Не применяются (3.5.1.1):\n");
-            rtbOsvKol.AppendText("     остальные требования ДОПОГ, кроме подготовки персонала (глава 1.3), классификации (часть 2) и общих требований к таре (4.1.1.1, 4.1.1.2, 4.1.1.4, 4.1.1.6).\n");
-            rtbOsvKol.SelectionStart = 0;
-        }
-
-        void fAddBold(string s)
-        {
-            rtbOsvKol.SelectionFont = new Font(this.Font.Name, this.Font.Size, FontStyle.Bold);
-            rtbOsvKol.SelectedText = s;
-            rtbOsvKol.SelectionFont = new Font(this.Font.Name, this.Font.Size, FontStyle.Regular);
+            ClRtb.fAddBold(rtbOsv, "Не применяются (3.5.1.1):\n");
+            rtbOsv.AppendText("     остальные требования ДОПОГ, кроме подготовки персонала (глава 1.3), классификации (часть 2) и общих требований к таре (4.1.1.1, 4.1.1.2, 4.1.1.4, 4.1.1.6).\n");
+            rtbOsv.SelectionStart = 0;
         }
     }
 }

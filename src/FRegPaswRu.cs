@@ -1,17 +1,10 @@
-using System;
-using System.Windows.Forms;
-
 namespace AdrPro2019
 {
     /// <summary>
     /// The registration dialog for RegContri 1: FRegPasw as it is (fTestDemo takes RegContri
     /// into account).
     /// </summary>
-    public partial class FRegPaswRu : FRegPasw
+    public class FRegPaswRu : FRegPasw
     {
-        public FRegPaswRu()
-        {
-            InitializeComponent();
-        }
     }
 }

@@ -257,6 +257,8 @@ namespace AdrPro2019
         {
             gr.uiRejPer = fGetRejPer();
             fm.pSetAppStart.RejPer = gr.uiRejPer;
+            // The title's tunnel code depends on the region.
+            tbNAZV.Text = fLoadNazv();
             fSetPovOp();
             
         }

@@ -42,7 +42,7 @@ namespace AdrPro2019.Tests
                 fm.pSetAppStart.RejPer = 1;
                 fRunAnal(fm, "1202", a =>
                 {
-                    Assert.Equal("UN 1202, ДИЗЕЛЬНОЕ ТОПЛИВО,3,ГУ III", a.tbNAZV.Text);
+                    Assert.Equal("UN 1202, ДИЗЕЛЬНОЕ ТОПЛИВО,3,ГУ III ,(D/E)", a.tbNAZV.Text);
                     Assert.Equal(0, Ui.Get<ComboBox>(a, "cbRejPer").SelectedIndex);
                     // Packing instructions, tank code and portable tank instruction; no bulk, no (M).
                     Assert.Equal(new[] { "RB1", "RB2", "RB5", "RB6" }, fEnabledModes(a));
@@ -65,6 +65,9 @@ namespace AdrPro2019.Tests
                     Assert.False(Ui.Get<CheckBox>(a, "cbOkOsvKol").Enabled);
                     Assert.False(Ui.Get<CheckBox>(a, "CBPerMore").Enabled);
 
+                    // Carriage in Ukraine names no tunnel code.
+                    Ui.Get<ComboBox>(a, "cbRejPer").SelectedIndex = 1;
+                    Assert.Equal("UN 1202, ДИЗЕЛЬНОЕ ТОПЛИВО,3,ГУ III", a.tbNAZV.Text);
                     Ui.Get<ComboBox>(a, "cbRejPer").SelectedIndex = 2;
                 });
                 Assert.Equal(2, fm.pSetAppStart.RejPer);
@@ -183,7 +186,7 @@ namespace AdrPro2019.Tests
                     {
                         Assert.Contains("(не более 500 г во внутренней таре)?", fText(o, "lVopr"));
                         // The SpLQ row of the same amount and unit.
-                        Assert.Contains("Не более 500 г твердого вещества во внутренней таре", fText(o, "rtbLQ"));
+                        Assert.Contains("Не более 500 г твердого вещества во внутренней таре", fText(o, "rtbOsv"));
                         Ui.Get<Button>(o, "butYes").PerformClick();
                     });
                     Ui.Get<Button>(a, "butLQ").PerformClick();
