@@ -1,6 +1,5 @@
 using System;
 using System.Data;
-using System.Text;
 using System.Windows.Forms;
 
 namespace AdrPro2019
@@ -40,27 +39,12 @@ namespace AdrPro2019
         }
 
         /// <summary>
-        /// Escapes text for a DataView LIKE pattern inside single quotes, as FSlSpDesignTS does.
-        /// </summary>
-        private static string fEscLike(string s)
-        {
-            StringBuilder sb = new StringBuilder();
-            foreach (char c in s)
-            {
-                if (c == '*' || c == '%' || c == '[' || c == ']') sb.Append('[').Append(c).Append(']');
-                else if (c == '\'') sb.Append("''");
-                else sb.Append(c);
-            }
-            return sb.ToString();
-        }
-
-        /// <summary>
         /// Shows the rows whose UN number starts with the typed text. With nothing to choose,
         /// OK is disabled, so OK always leaves a row in bsGetGr.Current.
         /// </summary>
         private void tbF_N_OON_TextChanged(object sender, EventArgs e)
         {
-            if (tbF_N_OON.Text != "") bsGetGr.Filter = "(N_OON LIKE '" + fEscLike(tbF_N_OON.Text) + "%')";
+            if (tbF_N_OON.Text != "") bsGetGr.Filter = "(N_OON LIKE '" + FMain.fEscLike(tbF_N_OON.Text) + "%')";
             else bsGetGr.Filter = "";
             butOk.Enabled = bsGetGr.Count > 0;
         }

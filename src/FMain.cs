@@ -264,7 +264,7 @@ namespace AdrPro2019
         /// brackets so they match literally, and a single quote is doubled so it cannot end the
         /// string literal.
         /// </summary>
-        private static String fEscLike(String word)
+        internal static String fEscLike(String word)
         {
             StringBuilder sb = new StringBuilder();
             foreach (char ch in word)
