@@ -12,10 +12,12 @@ namespace AdrPro2019
     {
         /// <summary>
         /// DataM and StartId must be assigned before the form is shown. StartId is the ID of the
-        /// row to stand on at start; -1 means none was chosen yet.
+        /// row to stand on at start; -1 means none was chosen yet. OkDemo is FMain's limited mode,
+        /// in which only the goods of FMain.cDemoFilter are offered.
         /// </summary>
         public ClDataM DataM;
         public int StartId = -1;
+        public Boolean OkDemo = false;
 
         public FGetGr()
         {
@@ -29,6 +31,7 @@ namespace AdrPro2019
             dataGridView.AutoGenerateColumns = false;
             bsGetGr.DataSource = DataM.ds.Tables["SpGr"];
             bsGetGr.Sort = "N_OON ASC";
+            if (OkDemo) bsGetGr.Filter = FMain.cDemoFilter;
             dataGridView.DataSource = bsGetGr;
             if (StartId != -1)
             {
@@ -44,8 +47,9 @@ namespace AdrPro2019
         /// </summary>
         private void tbF_N_OON_TextChanged(object sender, EventArgs e)
         {
-            if (tbF_N_OON.Text != "") bsGetGr.Filter = "(N_OON LIKE '" + FMain.fEscLike(tbF_N_OON.Text) + "%')";
-            else bsGetGr.Filter = "";
+            String cFilter = OkDemo ? FMain.cDemoFilter : "";
+            if (tbF_N_OON.Text != "") cFilter += (OkDemo ? " AND " : "") + "(N_OON LIKE '" + FMain.fEscLike(tbF_N_OON.Text) + "%')";
+            bsGetGr.Filter = cFilter;
             butOk.Enabled = bsGetGr.Count > 0;
         }
 

@@ -21,6 +21,8 @@ namespace AdrPro2019
         private Boolean OkCurViev = true;
         private Boolean OkStart = true;
         public Boolean OkDemo = false;
+        // The goods that limited mode allows; FGetGr filters its list with it too.
+        internal const String cDemoFilter = "((N_OON = '1202') OR (N_OON = '1072') OR (N_OON = '2761'))";
         private Boolean OkActiv = false;
         public Boolean OkDeb = false;
 
@@ -379,7 +381,7 @@ namespace AdrPro2019
                     // Limited mode ANDs this onto any search, so every other number filters to an
                     // empty list. The text-changed handler relies on that empty list to show its
                     // prompt.
-                    cFilter += "((N_OON = '1202') OR (N_OON = '1072') OR (N_OON = '2761'))";
+                    cFilter += cDemoFilter;
                 }
 
                 if (OkFilter)

@@ -909,7 +909,7 @@ namespace AdrPro2019
       if (DataM.bsSpImTs.Count == 0) return;
 
 
-      // CurDir is joined with no separator, so it must end with a backslash. Image.FromFile throws
+      // CurDir is joined with no separator, so it must end with a slash. Image.FromFile throws
       // on a missing file, here inside the paint handler.
       s0 = DataM.CurDir + "Image/Tabl1.wmf";
       s1 = DataM.CurDir + "Image/Tabl0.wmf";

@@ -49,6 +49,7 @@ namespace AdrPro2019
 		{
 			FGetGr k = new FGetGr();
 			k.DataM = this.DataM;
+			k.OkDemo = this.fAn.fm.OkDemo;
 			k.StartId = this.IdGr2;
 			DialogResult d = k.ShowDialog();
 			if (d == DialogResult.OK)
@@ -69,6 +70,7 @@ namespace AdrPro2019
 		{
 			FGetGr k = new FGetGr();
 			k.DataM = this.DataM;
+			k.OkDemo = this.fAn.fm.OkDemo;
 			k.StartId = this.IdGr3;
 			DialogResult d = k.ShowDialog();
 			if (d == DialogResult.OK)
@@ -89,6 +91,7 @@ namespace AdrPro2019
 		{
 			FGetGr k = new FGetGr();
 			k.DataM = this.DataM;
+			k.OkDemo = this.fAn.fm.OkDemo;
 			k.StartId = this.IdGr4;
 			DialogResult d = k.ShowDialog();
 			if (d == DialogResult.OK)
@@ -109,6 +112,7 @@ namespace AdrPro2019
 		{
 			FGetGr k = new FGetGr();
 			k.DataM = this.DataM;
+			k.OkDemo = this.fAn.fm.OkDemo;
 			k.StartId = this.IdGr5;
 			DialogResult d = k.ShowDialog();
 			if (d == DialogResult.OK)

@@ -345,9 +345,9 @@ namespace AdrPro2019
     }
     private void ButtonOk_Click(object sender, EventArgs e)
     {
-      // Setting DialogResult to None keeps the dialog open when saving fails; otherwise ButtonOk's
-      // DialogResult.OK would close it.
-      if (!fSave()) { this.DialogResult = DialogResult.None; }
+      // ButtonOk has no DialogResult of its own, so the dialog stays open when saving fails and
+      // closes with OK only after a good save.
+      if (fSave()) { this.DialogResult = DialogResult.OK; }
 
     }
 

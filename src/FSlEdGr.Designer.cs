@@ -124,7 +124,6 @@ namespace AdrPro2019
             // 
             // tbButtonOk
             // 
-            this.tbButtonOk.DialogResult = System.Windows.Forms.DialogResult.OK;
             this.tbButtonOk.Location = new System.Drawing.Point(11, 10);
             this.tbButtonOk.Name = "tbButtonOk";
             this.tbButtonOk.Size = new System.Drawing.Size(75, 23);

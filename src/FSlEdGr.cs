@@ -109,11 +109,11 @@ namespace AdrPro2019
 
         private void ButtonOk_Click(object sender, EventArgs e)
         {
-            if (!fSave())
+            if (fSave())
             {
-                // The button's DialogResult is OK, so without resetting it to None the dialog
-                // would close even when validation or saving failed.
-                this.DialogResult = DialogResult.None;
+                // The button has no DialogResult of its own, so the dialog closes only after a
+                // good save and stays open with what was typed when validation or saving failed.
+                this.DialogResult = DialogResult.OK;
             }
         }
 

@@ -50,11 +50,11 @@ namespace AdrPro2019
 
         private void ButtonOk_Click(object sender, EventArgs e)
         {
-            if (!fSave())
+            if (fSave())
             {
-                // ButtonOk has DialogResult.OK, so resetting it keeps the dialog open after a
-                // failed check or save.
-                DialogResult = DialogResult.None;
+                // ButtonOk has no DialogResult of its own, so the dialog stays open after a
+                // failed check or save and closes with OK only after a good save.
+                DialogResult = DialogResult.OK;
             }
         }
 

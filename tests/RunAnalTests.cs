@@ -136,6 +136,12 @@ namespace AdrPro2019.Tests
                             Ui.Get<TextBox>(r, "tbKolGr1").Text = "300";
                             Ui.Expect<FGetGr>(g =>
                             {
+                                // In limit mode the picker offers only what the main window does.
+                                Assert.True(fm.OkDemo);
+                                Assert.Equal(new[] { "1072", "1202", "2761" }, g.bsGetGr.Cast<DataRowView>().Select(v => v["N_OON"].ToString()));
+                                Ui.Get<TextBox>(g, "tbF_N_OON").Text = "1203";
+                                Assert.Empty(g.bsGetGr);
+                                Assert.False(Ui.Get<Button>(g, "butOk").Enabled);
                                 Ui.Get<TextBox>(g, "tbF_N_OON").Text = "2761";
                                 Ui.Get<Button>(g, "butOk").PerformClick();
                             });

@@ -327,7 +327,8 @@ namespace AdrPro2019.Tests
         }
 
         // The editor finds the filter's type and field by their text, the misspelled type 3
-        // and the last field included; with no type chosen it refuses to save and stays open.
+        // and the last field included; with no type chosen it refuses to save and stays open
+        // for another try.
         [Fact]
         public void SpecPolEditorTakesAnyFilterItemAndNeedsAType()
         {
@@ -355,12 +356,20 @@ namespace AdrPro2019.Tests
                         Ui.Get<TextBox>(e, "tbNAZV").Text = "Текст";
                         Ui.ExpectMessage("Не выбран тип");
                         fClick(e, "ButtonOk");
-                        Ui.Pump();
-                        Assert.True(e.Visible);
-                        e.Close();
+                        // Once the editor's own loop has run on, it is still open with what was
+                        // typed, and a second save goes through.
+                        Timer t = new Timer { Interval = 300 };
+                        t.Tick += (s, a) =>
+                        {
+                            t.Dispose();
+                            Assert.True(e.Visible);
+                            e.cbTip.SelectedIndex = 2;
+                            fClick(e, "ButtonOk");
+                        };
+                        t.Start();
                     });
                     fClick(f, "NAddMenuItem");
-                    Assert.Equal(0, fCount(dir, "select count(*) from SpSpecPol where KOD='601'"));
+                    Assert.Equal(1, fCount(dir, "select count(*) from SpSpecPol where TIP=2 and KOD='601' and NAZV='Текст'"));
                     f.Close();
                 });
                 Ui.Call(fm, "NSlSpSpecPol_Click", null, EventArgs.Empty);
