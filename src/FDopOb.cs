@@ -29,8 +29,8 @@ namespace AdrPro2019
         public string sObP12_3;
         public string sObP12_4;
         /// <summary>
-        /// msContr holds every row panel created by fLoadImPI, so fClearOllDopObor can take them
-        /// out of panelOb2.
+        /// msContr holds the row panels created by fLoadImPI since the last fClearOllDopObor, which
+        /// takes them out of panelOb2 and releases them.
         /// </summary>
         public List<Control> msContr;
         private string sFileOgn = "";
@@ -186,6 +186,9 @@ namespace AdrPro2019
                 pSetDopOb.sfn1 = ""; pSetDopOb.sfn2 = ""; pSetDopOb.sfn3 = ""; pSetDopOb.sfn4 = "";
                 pSetDopOb.sfn5 = ""; pSetDopOb.sfn6 = ""; pSetDopOb.sfn7 = ""; pSetDopOb.sfn8 = "";
                 pSetDopOb.sfn9 = ""; pSetDopOb.sfn10 = ""; pSetDopOb.sfn11 = ""; pSetDopOb.sfn12 = ""; pSetDopOb.sfn13 = ""; pSetDopOb.sfn14 = ""; pSetDopOb.sfn15 = ""; pSetDopOb.sfn16 = ""; pSetDopOb.sfn17 = "";
+                pSetDopOb.sObKr12 = ""; pSetDopOb.sObPrim = "";
+                pSetDopOb.sObKr18 = ""; pSetDopOb.sObKr19 = ""; pSetDopOb.sObKr20 = ""; pSetDopOb.sObP18 = ""; pSetDopOb.sObP19 = ""; pSetDopOb.sObP20 = "";
+                pSetDopOb.sEd18 = ""; pSetDopOb.sEd19 = ""; pSetDopOb.sEd20 = ""; pSetDopOb.sfn18 = ""; pSetDopOb.sfn19 = ""; pSetDopOb.sfn20 = "";
             }
             // These texts are set after every load, whichever file was read or missing.
             sOgnet1 = "Переносные огнетушители должны быть пригодными для тушения пожаров классов А, В и С, снабжены пломбой, свидетельствующей о том, что они не использовались.";
@@ -781,8 +784,15 @@ namespace AdrPro2019
                 panelPoj.Visible = false; panelOb.Visible = false;
                 butToWord.Enabled = false;
             }
+            // The rows are released with the pictures they loaded, and the list starts afresh.
             foreach (Control pan in msContr)
+            {
                 panelOb2.Controls.Remove(pan);
+                foreach (Control c in pan.Controls)
+                    if (c is PictureBox && ((PictureBox)c).Image != null) ((PictureBox)c).Image.Dispose();
+                pan.Dispose();
+            }
+            msContr.Clear();
         }
         /// <summary>
         /// The ind argument only numbers the control names, and the caller keeps the returned value
@@ -1175,7 +1185,7 @@ namespace AdrPro2019
                         fWord.fPutText(tpst);
                     }
                 }
-                if (fContais(fAn.gr.msNN_ZN_OP, "3;4.1;4.3;8;9") && fAn.gr.sKlas != "2")
+                if ((fContais(fAn.gr.msNN_ZN_OP, "3;4.1;4.3;8;9") && fAn.gr.sKlas != "2") || iRej == 3)
                 {
                     if (pSetDopOb.sObP10 != "")
                     {
@@ -1319,7 +1329,7 @@ namespace AdrPro2019
                         fWord.fAddPic(tpst, MaxHInWord);
                 }
 
-                if (fContais(fAn.gr.msNN_ZN_OP, "3;4.1;4.3;8;9") && fAn.gr.sKlas != "2")
+                if ((fContais(fAn.gr.msNN_ZN_OP, "3;4.1;4.3;8;9") && fAn.gr.sKlas != "2") || iRej == 3)
                 {
                     tpst = DataM.CurDir + "Image/" + pSetDopOb.sfn10;
                     if (File.Exists(tpst))

@@ -10,6 +10,10 @@ namespace AdrPro2019
             {
                 components.Dispose();
             }
+            // The label pictures were loaded from their files, which stay open until released.
+            if (disposing)
+                foreach (System.Windows.Forms.PictureBox pb in new System.Windows.Forms.PictureBox[] { pbZn1, pbZn11, pbZn2, pbZn22, pbZn3, pbZn33, pbZn4, pbZn44 })
+                    if (pb.Image != null) pb.Image.Dispose();
             base.Dispose(disposing);
         }
 

@@ -631,6 +631,8 @@ namespace AdrPro2019
                         }
                         foreach (DataRowView R in DataM.bsSpSpecPol)
                         {
+                            rtbSpesPol.SelectionFont = new Font(Font.Name, Font.Size, FontStyle.Regular);
+                            rtbSpesPol.SelectionColor = Color.Black;
                             rtbSpesPol.AppendText(R.Row["NAZV"].ToString());
                             rtbSpesPol.AppendText("\n");
                             rtbSpesPol.SelectionFont = new Font(Font.Name, Font.Size, FontStyle.Italic);

@@ -252,7 +252,9 @@ namespace AdrPro2019
                 w += dataGridView.Columns["NN_ZN_OP"].Width;
                 w += dataGridView.Columns["GR_UP"].Width;
                 w += dataGridView.Columns["ID_NOM_OP"].Width;
-                dataGridView.Columns["NAZV"].Width = dataGridView.Width - w - 25;
+                w += dataGridView.Columns["KL_KOD"].Width;
+                // A narrow or minimised window leaves NAZV its minimum width, not a negative one.
+                dataGridView.Columns["NAZV"].Width = Math.Max(dataGridView.Columns["NAZV"].MinimumWidth, dataGridView.Width - w - 25);
             }
         }
 
@@ -851,6 +853,7 @@ namespace AdrPro2019
                         foreach (DataRowView rec2 in DataM.bsSpSpecPol)
                         {
                             rtbOpis.SelectionIndent = 10;
+                            rtbOpis.SelectionColor = Color.Black;
                             rtbOpis.SelectionFont = new Font(this.Font.Name, this.Font.Size, FontStyle.Regular);
                             rtbOpis.AppendText(rec2.Row["NAZV"].ToString());
                             rtbOpis.AppendText("\n");

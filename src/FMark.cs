@@ -439,7 +439,7 @@ namespace AdrPro2019
 
            string s;
            string st;
-           if ((IndRB0==0||IndRB0==1||IndRB0==2||IndRB0==3 || IndRB0==13||IndRB0==15||IndRB0==16||IndRB0==17||IndRB0==18||IndRB0==19||IndRB0==20||IndRB0==21||IndRB0==22)
+           if ((IndRB0==0||IndRB0==1||IndRB0==2||IndRB0==3 || IndRB0==13||IndRB0==15||IndRB0==16||IndRB0==17||IndRB0==18||IndRB0==19||IndRB0==20||IndRB0==21||IndRB0==22||IndRB0==23||IndRB0==24)
                && (fAn.gr.ubOkOgrKol1136||fAn.gr.ubOkLQ||fAn.gr.ubOsvKol)) st="4";
            else st = fAn.gr.iTranspKat.ToString();
 
@@ -794,6 +794,8 @@ namespace AdrPro2019
                        }
                        foreach (DataRowView rrr in DataM.bsSpSpecPol)
                        {
+                           rtbMark.SelectionFont = new Font(this.Font.Name, this.Font.Size, FontStyle.Regular);
+                           rtbMark.SelectionColor = Color.Black;
                            rtbMark.AppendText(rrr.Row["NAZV"].ToString());
                            rtbMark.AppendText("\n");
                            rtbMark.SelectionFont = new Font(this.Font.Name, this.Font.Size, FontStyle.Italic);
@@ -945,28 +947,28 @@ namespace AdrPro2019
                 DataM.bsSpZnOp.Position = ind;
                 s01 = DataM.CurDir + "Image/" + ((DataRowView)DataM.bsSpZnOp.Current).Row["FILE_NAME"].ToString();
                   // On the package options, a sign whose UT is "11" is left out.
-                  if (((rbUpak.Checked) || (rbUpak1136.Checked) || (rbUpakLQ.Checked) || (rbUpakLQ.Checked)) && ((DataRowView)DataM.bsSpZnOp.Current).Row["UT"].ToString() == "11") s01 = "";
+                  if (((rbUpak.Checked) || (rbUpak1136.Checked) || (rbUpakLQ.Checked) || (rbUpakE.Checked)) && ((DataRowView)DataM.bsSpZnOp.Current).Row["UT"].ToString() == "11") s01 = "";
               }
               ind = DataM.bsSpZnOp.Find("UT", fAn.gr.sNomZnOp2);
               if (ind > -1)
               {
                 DataM.bsSpZnOp.Position = ind;
                 s02 = DataM.CurDir + "Image/" + ((DataRowView)DataM.bsSpZnOp.Current).Row["FILE_NAME"].ToString();
-                  if (((rbUpak.Checked) || (rbUpak1136.Checked) || (rbUpakLQ.Checked) || (rbUpakLQ.Checked)) && ((DataRowView)DataM.bsSpZnOp.Current).Row["UT"].ToString() == "11") s02 = "";
+                  if (((rbUpak.Checked) || (rbUpak1136.Checked) || (rbUpakLQ.Checked) || (rbUpakE.Checked)) && ((DataRowView)DataM.bsSpZnOp.Current).Row["UT"].ToString() == "11") s02 = "";
               }
               ind = DataM.bsSpZnOp.Find("UT", fAn.gr.sNomZnOp3);
               if (ind > -1)
               {
                 DataM.bsSpZnOp.Position = ind;
                 s03 = DataM.CurDir + "Image/" + ((DataRowView)DataM.bsSpZnOp.Current).Row["FILE_NAME"].ToString();
-                  if (((rbUpak.Checked) || (rbUpak1136.Checked) || (rbUpakLQ.Checked) || (rbUpakLQ.Checked)) && ((DataRowView)DataM.bsSpZnOp.Current).Row["UT"].ToString() == "11") s03 ="";
+                  if (((rbUpak.Checked) || (rbUpak1136.Checked) || (rbUpakLQ.Checked) || (rbUpakE.Checked)) && ((DataRowView)DataM.bsSpZnOp.Current).Row["UT"].ToString() == "11") s03 ="";
               }
               ind = DataM.bsSpZnOp.Find("UT", fAn.gr.sNomZnOp4);
               if (ind > -1)
               {
                 DataM.bsSpZnOp.Position = ind;
                 s04 = DataM.CurDir + "Image/" + ((DataRowView)DataM.bsSpZnOp.Current).Row["FILE_NAME"].ToString();
-                  if (((rbUpak.Checked) || (rbUpak1136.Checked) || (rbUpakLQ.Checked) || (rbUpakLQ.Checked)) && ((DataRowView)DataM.bsSpZnOp.Current).Row["UT"].ToString() == "11") s04 = "";    
+                  if (((rbUpak.Checked) || (rbUpak1136.Checked) || (rbUpakLQ.Checked) || (rbUpakE.Checked)) && ((DataRowView)DataM.bsSpZnOp.Current).Row["UT"].ToString() == "11") s04 = "";    
               }
             }
 

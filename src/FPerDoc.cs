@@ -1245,10 +1245,13 @@ namespace AdrPro2019
 						// SelectionFont and SelectionColor set before AppendText apply to the text
 						// appended next, here the bold heading.
 						rtTrDoc.SelectionFont = new Font(this.Font.Name, this.Font.Size, FontStyle.Bold);
+						rtTrDoc.SelectionColor = Color.Black;
 						rtTrDoc.AppendText("\nСпециальные положения, касающиеся перевозочных документов:");
 						rtTrDoc.AppendText("\n\n");
 						foreach (DataRowView rd1 in DataM.bsSpSpecPol)
 						{
+							rtTrDoc.SelectionFont = new Font(this.Font.Name, this.Font.Size, FontStyle.Regular);
+							rtTrDoc.SelectionColor = Color.Black;
 							rtTrDoc.AppendText(rd1.Row["NAZV"].ToString());
 							rtTrDoc.AppendText("\n");
 							// Italic blue is set just before the "(Спец. положение …)" line, so

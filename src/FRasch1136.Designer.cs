@@ -229,7 +229,7 @@ namespace AdrPro2019
 					else if (sSost == "R") i = 0;  //Брутто
 					else if (sSost == "S" || sSost == "B" || sSost == "C" || sSost == "D") i = 2;//Нетто
 					else if (sSost == "L") i = 3;  //Объем сосуда
-					else if (sSost == "A" || sSost == "O" || sSost == "H") i = 4;    //Неограничено
+					else if (sSost == "A" || sSost == "O" || sSost == "H") i = 4;    //Вместимость сосудов по воде
 
 					else
 					{
@@ -259,6 +259,10 @@ namespace AdrPro2019
 							break;
 						case 3:
 							s += "номинальная емкость сосудов в литрах ";
+							s += "л";
+							break;
+						case 4:
+							s += "вместимость сосудов по воде в литрах ";
 							s += "л";
 							break;
 					}//Переключатель
@@ -306,6 +310,14 @@ namespace AdrPro2019
 			//Проверка введенных данных
 			int sum = 0;
 			string sF="";
+			int n;
+			foreach (TextBox tb in new TextBox[] { this.tbKolGr1, this.tbKolGr2, this.tbKolGr3, this.tbKolGr4, this.tbKolGr5 })
+				if (!int.TryParse(tb.Text, out n))
+				{
+					MessageBox.Show("Количество груза должно быть целым числом", "Неправильно указано число", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+					tb.Focus();
+					return;
+				}
 			if (this.iKoef1 != -2 && int.Parse(this.tbKolGr1.Text) == 0)
 			{
 				MessageBox.Show("Не указано количество груза", "Отказ", MessageBoxButtons.OK);

@@ -280,6 +280,7 @@ namespace AdrPro2019
           Color p;
           Bitmap bmp1 = new Bitmap(s1);
           p = bmp1.GetPixel(0, 0);
+          bmp1.Dispose();
         }
         else MessageBox.Show("Не найден файл " + s1, "Ошибка", MessageBoxButtons.OK, MessageBoxIcon.Error);
       }

@@ -260,7 +260,10 @@ namespace AdrPro2019
                     myOleDbComm.Parameters["@NOM_ZN_OP3"].Value = tbNOM_ZN_OP3.Text;
                     myOleDbComm.Parameters["@NOM_ZN_OP4"].Value = tbNOM_ZN_OP4.Text;
                     myOleDbComm.Parameters["@SPEC_POL"].Value = sSpecPol;
-                    myOleDbComm.Parameters["@OGR_KOL2011"].Value = tbOGR_KOL2011.Text;
+                    // An empty box is stored as 0, as the import stores it: readers take the column
+                    // as a plain int. Non-numeric text is reported like TRANSP_KAT below.
+                    if (tbOGR_KOL2011.Text != "") myOleDbComm.Parameters["@OGR_KOL2011"].Value = int.Parse(tbOGR_KOL2011.Text);
+                    else myOleDbComm.Parameters["@OGR_KOL2011"].Value = 0;
                     myOleDbComm.Parameters["@OGR_KOL2011_ED"].Value = tbOGR_KOL2011_ED.Text;
                     myOleDbComm.Parameters["@OSV_KOL"].Value = tbOSV_KOL.Text;
                     myOleDbComm.Parameters["@INSTR_UP"].Value = tbINSTR_UP.Text;

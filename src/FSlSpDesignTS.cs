@@ -355,7 +355,7 @@ namespace AdrPro2019
 				}
 				if(dr.Row["SP"]!=System.DBNull.Value && dr.Row["SP"].ToString()!="" )
 				{
-					S+="Код цистерны - "+dr.Row["SP"].ToString()+"; ";
+					S+="Спец Пол. - "+dr.Row["SP"].ToString()+"; ";
 				}
 				S+="\n";
 				f.rtbOut.SelectedText = S;

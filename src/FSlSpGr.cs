@@ -264,6 +264,7 @@ namespace AdrPro2019
         /// </summary>
         private void NDelMenuItem_Click(object sender, EventArgs e)
             {
+            if (DataM.bsSpGr.Current == null) return;
             string s1="Удалить груз ";
             s1+=((DataRowView)DataM.bsSpGr.Current).Row["N_OON"].ToString();s1+=" ?";
             if (MessageBox.Show(s1, "Подтверждение", MessageBoxButtons.OKCancel, MessageBoxIcon.Question) == DialogResult.OK)
@@ -618,6 +619,7 @@ namespace AdrPro2019
                             if (MasStr.Count() < 1)
                                 {
                                 MessageBox.Show("OGR_KOL2011 в N_OON " + sN_OON + " '" + s + "'", "Ошибка кол-во параметров", MessageBoxButtons.OK);
+                                Ex1.ExApp.Quit();
                                 return;
                                 }
 
@@ -628,12 +630,14 @@ namespace AdrPro2019
                                 if (s == "г" | s == "мл" | s == "кг" | s == "л")
                                     {
                                     MessageBox.Show("OGR_KOL2011 в N_OON " + sN_OON + " '" + s + "'", "Ошибка размерности", MessageBoxButtons.OK);
+                                    Ex1.ExApp.Quit();
                                     return;
                                     }
                                 }
                             catch
                                 {
                                 MessageBox.Show("OGR_KOL2013 в N_OON " + sN_OON + " '" + s + "'", "Ошибка", MessageBoxButtons.OK);
+                                Ex1.ExApp.Quit();
                                 return;
                                 }
                             }
@@ -643,6 +647,7 @@ namespace AdrPro2019
                         if (OSV_KOL != "" & OSV_KOL != "E0" & OSV_KOL != "E1" & OSV_KOL != "E2" & OSV_KOL != "E3" & OSV_KOL != "E4" & OSV_KOL != "E5")
                             {
                             MessageBox.Show("OSV_KOL в N_OON " + sN_OON + " '" + OSV_KOL + "'", "Ошибка", MessageBoxButtons.OK);
+                            Ex1.ExApp.Quit();
                             return;
                             }
 
@@ -708,6 +713,7 @@ namespace AdrPro2019
                                     if (MasStr.Count() < 2)
                                         {
                                         MessageBox.Show("Трансп категория в N_OON " + sN_OON + " '" + s + "'", "Ошибка кол-во параметров", MessageBoxButtons.OK);
+                                        Ex1.ExApp.Quit();
                                         return;
                                         }
                                     if (MasStr[0] == "-" || MasStr[0] == "(-)") TRANSP_KAT = -2;
@@ -938,6 +944,7 @@ namespace AdrPro2019
                         {
 
                         MessageBox.Show(ex.Message, "Ошибка сохранения", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        Ex1.ExApp.Quit();
                         return;
                         }
                     // The loop runs on the UI thread, so Update forces the label to repaint
@@ -1095,9 +1102,9 @@ namespace AdrPro2019
             // run, so the rule list ends unfiltered.
             DataM.bsPSost.Filter = "";
 
+            NExcel.ClExcel Ex1 = null;
             try
                 {
-                NExcel.ClExcel Ex1;
                 Ex1 = new NExcel.ClExcel();
 
                 DataM.bsSpGr.Filter = "";
@@ -1344,6 +1351,7 @@ namespace AdrPro2019
             catch (Exception ex)
                 {
                 MessageBox.Show(ex.Message, "Ошибка передачи в Excel", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                if (Ex1 != null) Ex1.ExApp.Quit();
                 DataM.fReOpenSpGr(-1);
                 DataM.bsPSost.Filter = "";
                 }
@@ -1369,7 +1377,8 @@ namespace AdrPro2019
             
             if (sKlas == "1")
                 if (sKlKod != "")
-                    sDta = sKlKod.Substring(sKlKod.IndexOf('.'));
+                    // The division: "1.1D" gives "1.1".
+                    sDta = sKlKod.Substring(0, sKlKod.IndexOf('.') + 2);
                 else
                     {
                     }

@@ -325,8 +325,8 @@ namespace AdrPro2019
                        FontStyle.Bold);
 
                 s = "Поле: ";
-                // Only codes 1–6 get a name here. For other codes the line reads "Поле: ="
-                // followed by the value.
+                // Codes 1–12 get the names the grid shows. For other codes the line reads
+                // "Поле: =" followed by the value.
                 switch ((int)drv.Row["TIP_POL"])
                 {
                     case 1:
@@ -347,19 +347,24 @@ namespace AdrPro2019
                     case 6:
                         s += "№ опасности";
                         break;
+                    case 7: s += "Состояние"; break;
+                    case 8: s += "Загрязн. моря"; break;
+                    case 9: s += "Огр. кол-ва"; break;
+                    case 10: s += "Огр кол-ва 2011"; break;
+                    case 11: s += "Коды цистерн"; break;
+                    case 12: s += "Трансп. катег."; break;
                 }
                 s += "=";
                 s += drv.Row["ZN_POL"].ToString();
                 if ((bool)drv.Row["OK_POLN"]) s += " (полн)";
-                // The bold header line is written only when USL_KL is not "-". Otherwise only the
-                // NAZV text is printed for the entry.
+                // The class condition is added to the bold header line only when USL_KL is not "-".
                 if (drv.Row["USL_KL"].ToString() != "-")
                 {
                     s += "  Клас:";
                     s += drv.Row["USL_KL"].ToString();
-                    fPrnTxt1.rtbOut.SelectedText = s;
-                    fPrnTxt1.rtbOut.SelectedText = "\n";
                 }
+                fPrnTxt1.rtbOut.SelectedText = s;
+                fPrnTxt1.rtbOut.SelectedText = "\n";
 
                 fPrnTxt1.rtbOut.SelectionFont = new Font(this.Font.Name, this.Font.Size,
                     FontStyle.Regular);

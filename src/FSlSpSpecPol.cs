@@ -187,6 +187,8 @@ namespace AdrPro2019
         }
         private void NDelMenuItem_Click(object sender, EventArgs e)
         {
+            // Guards against an empty list, where there is no current row to delete.
+            if (DataM.bsSpSpecPol.Current == null) return;
             string S = "Удалить спец. положение ";
             // Acts on bsSpSpecPol.Current, which the context menu handler moves to the
             // right-clicked row.
@@ -375,6 +377,9 @@ namespace AdrPro2019
                     case 10:
                         e.Value = "СП по перевозке Эксплуат. ";
                         break;
+                    case 11:
+                        e.Value = "НЕ ОТРАБОТАННЫЕ";
+                        break;
                     default:
                         e.Value = "?";
                         break;
@@ -464,7 +469,7 @@ namespace AdrPro2019
 
              
                 s += "Тип: ";
-                // TIP has no DBNull check here, so a null TIP makes the cast throw.
+                if (rv.Row["TIP"] != DBNull.Value)
                 switch ((int)rv.Row["TIP"])
                 {
                     case 0:

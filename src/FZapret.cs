@@ -101,8 +101,7 @@ public partial class FZapret : Form
             else if ((fAn.gr.uiSpPer == 0 || fAn.gr.uiSpPer == 1) && (!fAn.gr.ubOsvKol && !fAn.gr.ubOkLQ && iTrKat != 4) || fAn.gr.uiSpPer == 2) aj = true;
         }
 
-        // Unlike "B", plain "C" sets the flag with no exemption checks.
-        if (fAn.gr.sTunel == "C") ak = true;
+        if (fAn.gr.sTunel == "C") { if (!fAn.gr.ubOsvKol && !fAn.gr.ubOkLQ && iTrKat != 4) ak = true; }
         if (fAn.gr.sTunel == "C5000D")
         {
             if (!fAn.gr.ubOsvKol && !fAn.gr.ubOkLQ && iTrKat != 4)

@@ -562,7 +562,8 @@ namespace AdrPro2019
 																	
 							}
 
-              if (EOgrKol1136.Text == "")
+              // Category 4 has no limit to show, and stays exempt.
+              if (EOgrKol1136.Text == "" && gr.iTranspKat != 4)
               {
                 CBOgrKol1136.Enabled = butOsv1136.Enabled = EOgrKol1136.Enabled = false;
                 LOgrKol2Massa1136.Text = "";

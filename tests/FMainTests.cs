@@ -67,6 +67,11 @@ namespace AdrPro2019.Tests
                 Assert.True(Ui.Get<Label>(fm, "lDemo").Visible);
                 Assert.Equal(sAllowed, fList());
                 Assert.False(Ui.Get<MenuStrip>(fm, "menuStrip1").Visible);
+                // A window narrower than the other columns leaves the name its minimum width.
+                fm.Width = 200;
+                Ui.Pump();
+                DataGridViewColumn nazv = Ui.Get<DataGridView>(fm, "dataGridView").Columns["NAZV"];
+                Assert.Equal(nazv.MinimumWidth, nazv.Width);
             });
         }
 

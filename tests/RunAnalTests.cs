@@ -122,7 +122,9 @@ namespace AdrPro2019.Tests
         {
             Ui.Run(() =>
             {
-                FMain fm = TestBaza.fStart();
+                string dir = TestBaza.fMake();
+                TestBaza.fExec(dir, "UPDATE SpGr SET TRANSP_KAT=4 WHERE N_OON='1072'");
+                FMain fm = TestBaza.fStartIn(dir);
                 fRunAnal(fm, "1202", a =>
                 {
                     CheckBox cb = Ui.Get<CheckBox>(a, "CBOgrKol1136");
@@ -153,6 +155,9 @@ namespace AdrPro2019.Tests
                             Ui.Get<Button>(r, "butAnaliz").PerformClick();
                             Assert.Equal("300*1 + 200*3 = 900", fText(r, "lForm"));
                             Assert.Equal("Освобождения на перевозку распространяются", fText(r, "lRez"));
+                            Ui.Get<TextBox>(r, "tbKolGr2").Text = "25O";
+                            Ui.ExpectMessage("целым числом");
+                            Ui.Get<Button>(r, "butAnaliz").PerformClick();
                             Ui.Get<TextBox>(r, "tbKolGr2").Text = "250";
                             Ui.Get<Button>(r, "butAnaliz").PerformClick();
                             Assert.Equal("300*1 + 250*3 = 1050", fText(r, "lForm"));
@@ -176,6 +181,13 @@ namespace AdrPro2019.Tests
                     Ui.Expect<FOsv1136>(o => Ui.Get<Button>(o, "butNo").PerformClick());
                     Ui.Get<Button>(a, "butOsv1136").PerformClick();
                     Assert.False(cb.Checked);
+                });
+                // Transport category 4 has no limit: the exemption holds and can be looked up.
+                fRunAnal(fm, "1072", a =>
+                {
+                    Assert.Equal("Не ограничено", fText(a, "LOgrKol2Massa1136"));
+                    Assert.True(Ui.Get<CheckBox>(a, "CBOgrKol1136").Checked);
+                    Assert.True(Ui.Get<Button>(a, "butOsv1136").Enabled);
                 });
             });
         }

@@ -1,4 +1,5 @@
 using System;
+using System.Data;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -151,6 +152,20 @@ namespace AdrPro2019.Tests
                     fExpectViewer(new[] { "Накладная для внутренних перевозок", "CMR-накладная для международных перевозок" }, true);
                     Ui.Get<Button>(d, "butViewDok").PerformClick();
                 }));
+                // A label in the first row of the label table counts too: the main one, then a
+                // subsidiary one.
+                DataTable zn = FMain.DataM.ds.Tables["SpZnOp"];
+                foreach (string ut in new[] { "2.2", "5.1" })
+                {
+                    while (zn.Rows[0]["UT"].ToString() != ut)
+                    {
+                        object[] row = zn.Rows[0].ItemArray;
+                        zn.Rows.RemoveAt(0);
+                        zn.Rows.Add(row);
+                    }
+                    fRunAnal(fm, "1072", Russia, "RB5", f => fSection<FPerDoc>(f, "butPerevDok", d =>
+                        Assert.Contains(",2.2(5.1)", Ui.Get<TextBox>(d, "tbTranspDok").Text)));
+                }
             });
         }
 
@@ -206,7 +221,9 @@ namespace AdrPro2019.Tests
         {
             Ui.Run(() =>
             {
-                FMain fm = TestBaza.fStart();
+                string dir = TestBaza.fMake();
+                TestBaza.fExec(dir, "UPDATE SpGr SET TUNEL='C' WHERE N_OON='1202'");
+                FMain fm = TestBaza.fStartIn(dir);
                 // S9: no stops near people (panel13); without S2, lighting by panel04.
                 fRunAnal(fm, "2761", Russia, "RB1", f => fSection<FZapret>(f, "butZapret", z =>
                 {
@@ -216,7 +233,10 @@ namespace AdrPro2019.Tests
                 // Tank: residue on the tank (panel14), no package rules; tunnel code E.
                 fRunAnal(fm, "1072", Russia, "RB5", f => fSection<FZapret>(f, "butZapret", z =>
                     Assert.Equal(new[] { "panel01", "panel02", "panel06", "panel07", "panel08", "panel14", "panel22" }, fPanels(z))));
-                // Within 1.1.3.6 the category counts as 4: no passenger, engine, brake or tunnel bans.
+                // Tunnel code C (panel23); within 1.1.3.6 the category counts as 4: no passenger,
+                // engine, brake or tunnel bans.
+                fRunAnal(fm, "1202", Russia, "RB1", f => fSection<FZapret>(f, "butZapret", z =>
+                    Assert.Contains("panel23", fPanels(z))));
                 fRunAnal(fm, "1202", Russia, "RB1", f =>
                 {
                     Ui.Get<CheckBox>(f, "CBOgrKol1136").Checked = true;
@@ -290,6 +310,21 @@ namespace AdrPro2019.Tests
                 Assert.Contains("Противооткатный упор\t2\t шт.", sDoc);
                 Assert.Contains("Сорбент для нефтепродуктов\t1\t компл.", sDoc);
                 Assert.Contains("DopOb20.png", sDoc);
+                // The Customs Union set lists the shovel whatever the labels: its note and
+                // picture go to Word with its row.
+                fRunAnal(fm, "1072", Russia, "RB5", f => fSection<FDopOb>(f, "butDopObor", d =>
+                {
+                    Ui.Get<CheckBox>(d, "cbRej4").Checked = true;
+                    Assert.Contains("Лопата - 1 шт.", fDopOb(d, "20", 1));
+                    Ui.Get<Button>(d, "butToWord").PerformClick();
+                }));
+                msNew = Directory.GetFiles(Path.GetTempPath(), "AdrPro-Word-*.txt").Except(msOld).Except(msNew).ToArray();
+                Assert.Single(msNew);
+                sDoc = File.ReadAllText(msNew[0]);
+                File.Delete(msNew[0]);
+                Assert.Contains("Лопата\t1\t шт.", sDoc);
+                Assert.Contains("Лопата (для твердых", sDoc);
+                Assert.Contains("DopOb10.png", sDoc);
             });
         }
 
@@ -298,7 +333,9 @@ namespace AdrPro2019.Tests
         {
             Ui.Run(() =>
             {
-                FMain fm = TestBaza.fStart();
+                string dir = TestBaza.fMake();
+                File.Delete(Path.Combine(dir, "Baza", "DopOb3.xml"));
+                FMain fm = TestBaza.fStartIn(dir);
                 // 6.1 in Ukraine (DopOb1.xml): a mask for each of the crew, no shovel; up to 3.5 t
                 // one ОП-4 or two ОП-2.
                 fRunAnal(fm, "2761", Ukraine, "RB1", f => fSection<FDopOb>(f, "butDopObor", d =>
@@ -334,6 +371,9 @@ namespace AdrPro2019.Tests
                         Assert.False(Ui.Get<Button>(d, "butToWord").Enabled);
                     });
                 });
+                // Russia's set (DopOb3.xml) is missing: the view still lists the extinguishers.
+                fRunAnal(fm, "1202", Russia, "RB1", f => fSection<FDopOb>(f, "butDopObor", d =>
+                    Assert.Contains("Два огнетушителя ОП-6", fDopOb(d, "20", 1))));
             });
         }
 

@@ -79,11 +79,13 @@ namespace AdrPro2019.Tests
                     {
                         Assert.Equal("1993", Ui.Get<TextBox>(e, "tbN_OON").Text);
                         Ui.Get<TextBox>(e, "tbSINON").Text = "растворитель";
+                        // No limited quantity: stored as 0.
+                        Ui.Get<TextBox>(e, "tbOGR_KOL2011").Text = "";
                         fClick(e, "tbButtonOk");
                     });
                     fClick(f, "NEdMenuItem");
                     Assert.Equal("растворитель", fCur(bs, "SINON"));
-                    Assert.Equal(1, fCount(dir, "select count(*) from SpGr where N_OON='1993' and SINON='растворитель'"));
+                    Assert.Equal(1, fCount(dir, "select count(*) from SpGr where N_OON='1993' and SINON='растворитель' and OGR_KOL2011=0"));
 
                     int n = bs.Count;
                     Ui.ExpectMessage("Удалить груз 1993 ?", DialogResult.OK);
@@ -95,6 +97,8 @@ namespace AdrPro2019.Tests
                     fClick(f, "NDelOll");
                     Assert.Empty(bs);
                     Assert.Equal(0, fCount(dir, "select count(*) from SpGr"));
+                    // Delete on the empty list asks nothing.
+                    fClick(f, "NDelMenuItem");
                     f.Close();
                 });
                 Ui.Call(fm, "NSlSpGr_Click", null, EventArgs.Empty);
@@ -248,7 +252,8 @@ namespace AdrPro2019.Tests
 
                     Ui.Expect<FPrnTxt>(p =>
                     {
-                        Assert.Contains("Легковоспламеняющаяся жидкость (температура вспышки ниже 23 °C)", p.rtbOut.Text);
+                        // An entry for any class has its header line too.
+                        Assert.Contains("Поле: № опасности=33 (полн)\nЛегковоспламеняющаяся жидкость (температура вспышки ниже 23 °C)", p.rtbOut.Text);
                         Assert.Contains("Сильно легковоспламеняющаяся жидкость, токсичная", p.rtbOut.Text);
                         p.Close();
                     });
@@ -320,6 +325,10 @@ namespace AdrPro2019.Tests
                     Ui.ExpectMessage("Удалить спец. положение 601 ?", DialogResult.OK);
                     fClick(f, "NDelMenuItem");
                     Assert.Equal(0, fCount(dir, "select count(*) from SpSpecPol where KOD='601'"));
+                    // Delete on a list the filter left empty asks nothing.
+                    Ui.Get<TextBox>(f, "tbKOD").Text = "601";
+                    Assert.Empty(bs);
+                    fClick(f, "NDelMenuItem");
                     f.Close();
                 });
                 Ui.Call(fm, "NSlSpSpecPol_Click", null, EventArgs.Empty);

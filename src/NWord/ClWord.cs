@@ -87,6 +87,7 @@ namespace NWord {
             System.Drawing.Image im = System.Drawing.Image.FromFile(fn);
             w = im.Width;
             h = im.Height;
+            im.Dispose();
             object rngs = System.Reflection.Missing.Value;
             object inllStyl = false;
             object inllSav = true;
