@@ -14,6 +14,7 @@ namespace AdrPro2019 {
             {
                 components.Dispose();
             }
+            if (disposing) fntPlate.Dispose();
             base.Dispose(disposing);
         }
 

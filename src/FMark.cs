@@ -36,6 +36,10 @@ namespace AdrPro2019
         private int IndRB = -1;
         private int IndRB0 = -1;
         /// <summary>
+        /// Font of the text that pbImTs_Paint writes on the plates and signs; released with the form.
+        /// </summary>
+        private Font fntPlate = new Font("MS Sans Serif", 10, FontStyle.Bold);
+        /// <summary>
         /// DataM and fAn must be set before the form is shown. Shows only the options that fit
         /// fAn.gr.uiSpPer, sizes the group box to them and checks a default option.
         /// </summary>
@@ -984,10 +988,10 @@ namespace AdrPro2019
           {
             e.Graphics.DrawImage(Image.FromFile(s0), new Point(i0 + (int)((DataRowView)DataM.bsSpImTs.Current).Row["XT1"],
                                                                  j0 + (int)((DataRowView)DataM.bsSpImTs.Current).Row["YT1"]));
-            e.Graphics.DrawString(fAn.gr.sIdNomOp, new Font("MS Sans Serif", 10, FontStyle.Bold), new SolidBrush(Color.Black),
+            e.Graphics.DrawString(fAn.gr.sIdNomOp, fntPlate, Brushes.Black,
                                                                  new Point(i0 + (int)((DataRowView)DataM.bsSpImTs.Current).Row["XT1"] + 15,
                                                                  j0 + (int)((DataRowView)DataM.bsSpImTs.Current).Row["YT1"] + 5));
-            e.Graphics.DrawString(fAn.gr.sN_OON, new Font("MS Sans Serif", 10, FontStyle.Bold), new SolidBrush(Color.Black),
+            e.Graphics.DrawString(fAn.gr.sN_OON, fntPlate, Brushes.Black,
                                                                  new Point(i0 + (int)((DataRowView)DataM.bsSpImTs.Current).Row["XT1"] + 15,
                                                                  j0 + (int)((DataRowView)DataM.bsSpImTs.Current).Row["YT1"] + 5 + 26));
           }
@@ -1002,10 +1006,10 @@ namespace AdrPro2019
           {
             e.Graphics.DrawImage(Image.FromFile(s0), new Point(i0 + (int)((DataRowView)DataM.bsSpImTs.Current).Row["XT2"],
                                                                  j0 + (int)((DataRowView)DataM.bsSpImTs.Current).Row["YT2"]));
-            e.Graphics.DrawString(fAn.gr.sIdNomOp, new Font("MS Sans Serif", 10, FontStyle.Bold), new SolidBrush(Color.Black),
+            e.Graphics.DrawString(fAn.gr.sIdNomOp, fntPlate, Brushes.Black,
                                                                  new Point(i0 + (int)((DataRowView)DataM.bsSpImTs.Current).Row["XT2"] + 15,
                                                                  j0 + (int)((DataRowView)DataM.bsSpImTs.Current).Row["YT2"] + 5));
-            e.Graphics.DrawString(fAn.gr.sN_OON, new Font("MS Sans Serif", 10, FontStyle.Bold), new SolidBrush(Color.Black),
+            e.Graphics.DrawString(fAn.gr.sN_OON, fntPlate, Brushes.Black,
                                                                  new Point(i0 + (int)((DataRowView)DataM.bsSpImTs.Current).Row["XT2"] + 15,
                                                                  j0 + (int)((DataRowView)DataM.bsSpImTs.Current).Row["YT2"] + 5 + 26));
           }
@@ -1019,10 +1023,10 @@ namespace AdrPro2019
           {
             e.Graphics.DrawImage(Image.FromFile(s0), new Point(i0 + (int)((DataRowView)DataM.bsSpImTs.Current).Row["XT3"],
                                                                  j0 + (int)((DataRowView)DataM.bsSpImTs.Current).Row["YT3"]));
-            e.Graphics.DrawString(fAn.gr.sIdNomOp, new Font("MS Sans Serif", 10, FontStyle.Bold), new SolidBrush(Color.Black),
+            e.Graphics.DrawString(fAn.gr.sIdNomOp, fntPlate, Brushes.Black,
                                                                  new Point(i0 + (int)((DataRowView)DataM.bsSpImTs.Current).Row["XT3"] + 15,
                                                                  j0 + (int)((DataRowView)DataM.bsSpImTs.Current).Row["YT3"] + 5));
-            e.Graphics.DrawString(fAn.gr.sN_OON, new Font("MS Sans Serif", 10, FontStyle.Bold), new SolidBrush(Color.Black),
+            e.Graphics.DrawString(fAn.gr.sN_OON, fntPlate, Brushes.Black,
                                                                  new Point(i0 + (int)((DataRowView)DataM.bsSpImTs.Current).Row["XT3"] + 15,
                                                                  j0 + (int)((DataRowView)DataM.bsSpImTs.Current).Row["YT3"] + 5 + 26));
           }
@@ -1036,10 +1040,10 @@ namespace AdrPro2019
           {
             e.Graphics.DrawImage(Image.FromFile(s0), new Point(i0 + (int)((DataRowView)DataM.bsSpImTs.Current).Row["XT4"],
                                                                  j0 + (int)((DataRowView)DataM.bsSpImTs.Current).Row["YT4"]));
-            e.Graphics.DrawString(fAn.gr.sIdNomOp, new Font("MS Sans Serif", 10, FontStyle.Bold), new SolidBrush(Color.Black),
+            e.Graphics.DrawString(fAn.gr.sIdNomOp, fntPlate, Brushes.Black,
                                                                  new Point(i0 + (int)((DataRowView)DataM.bsSpImTs.Current).Row["XT4"] + 15,
                                                                  j0 + (int)((DataRowView)DataM.bsSpImTs.Current).Row["YT4"] + 5));
-            e.Graphics.DrawString(fAn.gr.sN_OON, new Font("MS Sans Serif", 10, FontStyle.Bold), new SolidBrush(Color.Black),
+            e.Graphics.DrawString(fAn.gr.sN_OON, fntPlate, Brushes.Black,
                                                                  new Point(i0 + (int)((DataRowView)DataM.bsSpImTs.Current).Row["XT4"] + 15,
                                                                  j0 + (int)((DataRowView)DataM.bsSpImTs.Current).Row["YT4"] + 5 + 26));
           }
@@ -1113,7 +1117,7 @@ namespace AdrPro2019
           // list must not be empty.
           if (this.rbUpakE.Checked)
           {
-            e.Graphics.DrawString(fAn.gr.msNN_ZN_OP[0], new Font("MS Sans Serif", 10, FontStyle.Bold), new SolidBrush(Color.Black),
+            e.Graphics.DrawString(fAn.gr.msNN_ZN_OP[0], fntPlate, Brushes.Black,
                                                          new Point(i0 + (int)((DataRowView)DataM.bsSpImTs.Current).Row["XTEXT"],
                                                                    j0 + (int)((DataRowView)DataM.bsSpImTs.Current).Row["YTEXT"]));           
           }
@@ -1123,7 +1127,7 @@ namespace AdrPro2019
             // UN 3528, 3529 and 3530 get no "UN" text on the package.
             if (fAn.gr.sN_OON != "3528" && fAn.gr.sN_OON != "3529" && fAn.gr.sN_OON != "3530")
             {
-                e.Graphics.DrawString(fln, new Font("MS Sans Serif", 10, FontStyle.Bold), new SolidBrush(Color.Black),
+                e.Graphics.DrawString(fln, fntPlate, Brushes.Black,
                                                               new Point(i0 + (int)((DataRowView)DataM.bsSpImTs.Current).Row["XN_OON"],
                                                                         j0 + (int)((DataRowView)DataM.bsSpImTs.Current).Row["YN_OON"]));
             }
@@ -1168,11 +1172,11 @@ namespace AdrPro2019
                 }
                 
               }
-              if (s3 != "") e.Graphics.DrawString(s3, new Font("MS Sans Serif", 10, FontStyle.Bold), new SolidBrush(Color.Black),
+              if (s3 != "") e.Graphics.DrawString(s3, fntPlate, Brushes.Black,
                                                                 new Point(i0 + (int)((DataRowView)DataM.bsSpImTs.Current).Row["XOPIS"],
                                                                           j0 + (int)((DataRowView)DataM.bsSpImTs.Current).Row["YOPIS"]));
               // The second line goes 16 px below the first.
-              if (s4 != "") e.Graphics.DrawString(s4, new Font("MS Sans Serif", 10, FontStyle.Bold), new SolidBrush(Color.Black),
+              if (s4 != "") e.Graphics.DrawString(s4, fntPlate, Brushes.Black,
                                                                 new Point(i0 + (int)((DataRowView)DataM.bsSpImTs.Current).Row["XOPIS"],
                                                                           j0 + (int)((DataRowView)DataM.bsSpImTs.Current).Row["YOPIS"] + 16));
             }
@@ -1188,7 +1192,7 @@ namespace AdrPro2019
               if ((fContais(fAn.gr.msSpecPol, "274") || fAn.gr.sKlKod == "7F" || fAn.gr.sKlKod == "7T" || fAn.gr.sKlKod == "7TF")
                 && fAn.gr.sKlas == "2") fln = "(Техническое название)";
               if (fContais(fAn.gr.msSpecPol, "633")) fln = "Не располагать вблизи источника воспламенения"; 
-              if (fln != "") e.Graphics.DrawString(fln, new Font("MS Sans Serif", 10, FontStyle.Bold), new SolidBrush(Color.Black),
+              if (fln != "") e.Graphics.DrawString(fln, fntPlate, Brushes.Black,
                                                                   new Point(i0 + (int)((DataRowView)DataM.bsSpImTs.Current).Row["XTEXT"],
                                                                             j0 + (int)((DataRowView)DataM.bsSpImTs.Current).Row["YTEXT"]));  
             }
