@@ -8,7 +8,7 @@ using Xunit;
 namespace AdrPro2019.Tests
 {
     /// <summary>
-    /// J1-J7 and J30: the start, the main window and its dialogs (limit prompt, About,
+    /// The start, the main window and its dialogs (limit prompt, About,
     /// registration, "Коды ДОПОГ"), through FMain as Program starts it, in limit mode.
     /// </summary>
     public class FMainTests

@@ -7,7 +7,7 @@ using Xunit;
 namespace AdrPro2019.Tests
 {
     /// <summary>
-    /// J8-J11 and J20: "Условия перевозки" from the main window, the exemption dialogs of FRunAnal
+    /// "Условия перевозки" from the main window, the exemption dialogs of FRunAnal
     /// with the 1.1.3.6 calculator and its goods picker, and the vehicle requirements.
     /// </summary>
     public class RunAnalTests

@@ -9,7 +9,7 @@ using Xunit;
 namespace AdrPro2019.Tests
 {
     /// <summary>
-    /// The section windows of "Условия перевозки" (J12 to J19), each opened as a user opens it:
+    /// The section windows of "Условия перевозки", each opened as a user opens it:
     /// FMain, the UN number, "Условия перевозки", then the section's button in FRunAnal.
     /// </summary>
     public class SectionTests

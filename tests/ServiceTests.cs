@@ -50,7 +50,7 @@ namespace AdrPro2019.Tests
             else ((Button)c).PerformClick();
         }
 
-        // J21: add, edit (FSlEdGr saves), delete, delete all.
+        // The goods list: add, edit (FSlEdGr saves), delete, delete all.
         [Fact]
         public void GoodsListAddsEditsDeletesAndClears()
         {
@@ -105,7 +105,7 @@ namespace AdrPro2019.Tests
             });
         }
 
-        // J22: the file dialog opens on the program's own default, "Список ОГ 2019.xls" in the
+        // The goods import from Excel: the file dialog opens on the program's own default, "Список ОГ 2019.xls" in the
         // Baza folder, where the test puts its workbook; Mono's dialog is answered with its Open
         // button. Rows 6 and 7 are goods, row 8 has class "3.3" and row 9 must not be read.
         [Fact]
@@ -134,7 +134,7 @@ namespace AdrPro2019.Tests
             });
         }
 
-        // J23: UN 0081 is stored as S while the class 1 rule proposes R; every other goods
+        // The proposed states: UN 0081 is stored as S while the class 1 rule proposes R; every other goods
         // agrees with its rule.
         [Fact]
         public void SetSostListsProposalsAndSavesTheAcceptedOnes()
@@ -163,7 +163,7 @@ namespace AdrPro2019.Tests
             });
         }
 
-        // J24: the check goes on after a wrong transport category (OK) and stops on the row
+        // "Контроль": the check goes on after a wrong transport category (OK) and stops on the row
         // whose SP_PER_UP names a provision of another kind (Cancel). "363" is the first row of
         // SpSpecPol, found at index 0.
         [Fact]
@@ -189,7 +189,7 @@ namespace AdrPro2019.Tests
             });
         }
 
-        // J25: one line per class and code with its explanations; the 1.10.3 list with the
+        // The code lists: one line per class and code with its explanations; the 1.10.3 list with the
         // approval note and the merged text of a prohibited goods.
         [Fact]
         public void CodeListAndList1103WriteTheirSheets()
@@ -214,7 +214,7 @@ namespace AdrPro2019.Tests
             });
         }
 
-        // J26: list, filter, add, edit, delete and the text view of the explanations.
+        // The explanations: list, filter, add, edit, delete and the text view of the explanations.
         [Fact]
         public void PoyasnListFiltersAddsEditsDeletesAndPrints()
         {
@@ -269,8 +269,8 @@ namespace AdrPro2019.Tests
             });
         }
 
-        // J27: list, filter, add (type and field taken from the filter), edit, delete and the
-        // text view of the special provisions.
+        // The special provisions: list, filter, add (type and field taken from the filter), edit,
+        // delete and the text view.
         [Fact]
         public void SpecPolListFiltersAddsEditsDeletesAndPrints()
         {
@@ -385,7 +385,7 @@ namespace AdrPro2019.Tests
             });
         }
 
-        // J28: list, filter, add, edit, delete and the text view of the vehicle requirements.
+        // The vehicle requirements: list, filter, add, edit, delete and the text view.
         [Fact]
         public void DesignTsListFiltersAddsEditsDeletesAndPrints()
         {
@@ -438,7 +438,7 @@ namespace AdrPro2019.Tests
             });
         }
 
-        // J29: the marking variants, every one listed, and a delete.
+        // The marking variants: every one listed, and a delete.
         [Fact]
         public void MarkingVariantsListAndDelete()
         {
