@@ -254,10 +254,7 @@ namespace AdrPro2019
             // NDelMenuItem
             // 
             this.NDelMenuItem.Name = "NDelMenuItem";
-            this.NDelMenuItem.ShortcutKeys = ((System.Windows.Forms.Keys)((((((System.Windows.Forms.Keys.RButton | System.Windows.Forms.Keys.MButton) 
-            | System.Windows.Forms.Keys.Back) 
-            | System.Windows.Forms.Keys.Space) 
-            | System.Windows.Forms.Keys.Control))));
+            this.NDelMenuItem.ShortcutKeys = ((System.Windows.Forms.Keys)((System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.Delete)));
             this.NDelMenuItem.Size = new System.Drawing.Size(173, 22);
             this.NDelMenuItem.Text = "Удалить";
             this.NDelMenuItem.Click += new System.EventHandler(this.NDelMenuItem_Click);
