@@ -297,12 +297,10 @@ namespace AdrPro2019
             try
             {
                 DataTable TablZ = new DataTable("PSost");
-                System.Data.DataColumn myDataColumn = null;
-
                 // Columns declared in advance fix their order and types. Fill matches the result
                 // columns to them by name and appends any others. ID is declared as int, the type
                 // the reload passes to Find.
-                myDataColumn = TablZ.Columns.Add("ID", typeof(int));
+                TablZ.Columns.Add("ID", typeof(int));
                 TablZ.Columns.Add("KL_KOD", typeof(string));
                 TablZ.Columns.Add("KLAS", typeof(string));
                 TablZ.Columns.Add("N_OON", typeof(string));

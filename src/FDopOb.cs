@@ -376,7 +376,6 @@ namespace AdrPro2019
                 i = fLoadImPI(s2, i);
                 s1 = sObKr17;
                 rtObor.Text = rtObor.Text.Insert(0, s1 + "\n\n");
-                s1 = sObKr17;
                 trt.AppendText(s1);
 
                 trt.Select(0, 0);
@@ -708,9 +707,6 @@ namespace AdrPro2019
                 panelOb.Visible = false;
                 panelPoj.Dock = DockStyle.Fill;
 
-                // k is set here, but nothing after this line reads it.
-                if (fAn.gr.sKlas == "6.2" && fContais(fAn.gr.msSpPerEkspl, "S3") && fAn.gr.uiRejPer != 0) k = true;
-
                 fClearOllDopObor(false);
                 pbPoj1.Visible = false;
                 // A missing picture file is reported, but the requirement texts below are still
@@ -782,7 +778,6 @@ namespace AdrPro2019
                 rbPoj.Enabled = false;
                 butToWord.Enabled = false;
                 panelPoj.Visible = false; panelOb.Visible = false;
-                butToWord.Enabled = false;
             }
             // The rows are released with the pictures they loaded, and the list starts afresh.
             foreach (Control pan in msContr)

@@ -318,8 +318,7 @@ namespace AdrPro2019
         private void tbKlas_Enter(object sender, EventArgs e)
         {
             rtbInf.Clear();
-            string sKl, sKod;
-            sKl = tbKlas.Text;
+            string sKod;
 
             DataM.bsSpPoyasn.Filter = "(TIP_POL=1) AND (ZN_POL='" + tbKlas.Text + "')";
             rtbInf.SelectionFont = new Font(Font.Name, Font.Size, FontStyle.Regular);

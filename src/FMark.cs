@@ -683,7 +683,6 @@ namespace AdrPro2019
             // the picture filters, transport category here is always the actual iTranspKat.
             if (fAn.gr.msSpecPol.Count > 0)
             {
-               k= false;
                foreach (String s in fAn.gr.msSpecPol)
                {
                    // First pass: rows tied exactly to this class or exactly to this UN number.

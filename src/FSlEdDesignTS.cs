@@ -249,7 +249,6 @@ namespace AdrPro2019
         oleDM.Parameters["@N_OON"].Value = tbN_OON.Text;
         oleDM.Parameters["@CDOP_SP"].Value = tbCDOP_SP.Text;
         oleDM.Parameters["@PC_OON_SP"].Value = tbPC_OON_SP.Text;
-        oleDM.Connection = DataM.oleDbConnect;
         oleDM.ExecuteNonQuery();
         // After a successful insert, a second save from the same dialog runs the UPDATE for this
         // Id instead of inserting again.

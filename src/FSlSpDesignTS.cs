@@ -327,7 +327,6 @@ namespace AdrPro2019
 		private void butPrn_Click(object sender, System.EventArgs e)
 		{
 			String S;
-			String[] strMessage ={"EXII","EXIII","FL","AT","MEMU","Несп. ТС"};
 			FPrnTxt f = new FPrnTxt();
 			// Walks the binding source in its current filter and sort order, so the printout
 			// matches the grid.

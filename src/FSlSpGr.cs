@@ -1271,8 +1271,6 @@ namespace AdrPro2019
                                 {
                                 if (row.Row["SOST"].ToString() != sDta1)
                                     {
-                                    string s1 = row.Row["SOST"].ToString();
-
                                     sCaptionR = "Для груза ";
                                     sCaptionR += row.Row["NAZV"].ToString(); sCaptionR += "\n";
                                     sCaptionR += "N_OON=";

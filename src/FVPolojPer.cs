@@ -362,7 +362,7 @@ using System.Linq;
                                         // walks whatever rows bsSpSpecPol currently exposes, so
                                         // moving it after the next iteration's filter would print
                                         // the wrong code's rows.
-                                        if (fZapolnMemoPolPer()) { }
+                                        fZapolnMemoPolPer();
                                         fdo = true;
                                     }
                                 }
@@ -516,7 +516,7 @@ using System.Linq;
                                             RTB.AppendText("Специальные положения по погрузке, разгрузке и обработке:");
                                             RTB.AppendText("\n\n");
                                         }
-                                        if (fZapolnMemoPolPer()) { }
+                                        fZapolnMemoPolPer();
                                         fdo = true;
                                     }
                                 }
@@ -702,7 +702,7 @@ using System.Linq;
                                             RTB.AppendText("Специальные положения касающиеся эксплуатации:");
                                             RTB.AppendText("\n\n");
                                         }
-                                        if (fZapolnMemoPolPer()) { }
+                                        fZapolnMemoPolPer();
                                         fdo = true;
                                     }
                                 }
@@ -801,7 +801,7 @@ using System.Linq;
                                             RTB.AppendText("Специальные положения:");
                                             RTB.AppendText("\n\n");
                                         }
-                                        if (fZapolnMemoPolPer()) { }
+                                        fZapolnMemoPolPer();
                                         fdo = true;
                                     }
                                 }
@@ -907,7 +907,7 @@ using System.Linq;
                                 RTB.AppendText("Специальные положения по перевозке навалом/насыпью:");
                                 RTB.AppendText("\n\n");
                             }
-                            if (fZapolnMemoPolPer()) { }
+                            fZapolnMemoPolPer();
                             fdo = true;
                         }
                     }
@@ -1132,7 +1132,7 @@ using System.Linq;
                                 RTB.AppendText("Специальные положения касающиеся эксплуатации:");
                                 RTB.AppendText("\n\n");
                             }
-                            if (fZapolnMemoPolPer()) { }
+                            fZapolnMemoPolPer();
                             fdo = true;
                         }
                     }
@@ -1227,7 +1227,7 @@ using System.Linq;
                                 RTB.AppendText("Специальные положения:");
                                 RTB.AppendText("\n\n");
                             }
-                            if (fZapolnMemoPolPer()) { }
+                            fZapolnMemoPolPer();
                             fdo = true;
                         }
                     }
@@ -1409,7 +1409,7 @@ using System.Linq;
                                 RTB.AppendText("Специальные положения касающиеся эксплуатации:");
                                 RTB.AppendText("\n\n");
                             }
-                            if (fZapolnMemoPolPer()) { }
+                            fZapolnMemoPolPer();
                             fdo = true;
                         }
                     }
@@ -1504,7 +1504,7 @@ using System.Linq;
                                 RTB.AppendText("Специальные положения:");
                                 RTB.AppendText("\n\n");
                             }
-                            if (fZapolnMemoPolPer()) { }
+                            fZapolnMemoPolPer();
                             fdo = true;
                         }
                     }
@@ -1641,7 +1641,6 @@ using System.Linq;
         {
             if (DataM.bsSpSpecPol.Count > 0)
             {
-                string spnaz;
                 foreach (DataRowView rw in DataM.bsSpSpecPol)
                 {
                     // In route mode 0, rows with codes S15 to S24 are not printed. Other modes
@@ -1663,7 +1662,6 @@ using System.Linq;
                     { }
                     else
                     {
-                        spnaz = rw.Row["NAZV"].ToString();
                         RTB.AppendText(rw.Row["NAZV"].ToString());
                         RTB.AppendText("\n");
                         // The italic blue font is set just before the code label, so it is the

@@ -605,10 +605,9 @@ namespace AdrPro2019
         /// </summary>
         bool f1Ch(string str, char ch)
         {
-            string s = str;
-            for (int i = 0; i < s.Length; i++)
+            for (int i = 0; i < str.Length; i++)
             {
-								char ch1 = s[i];
+								char ch1 = str[i];
                 if (char.IsNumber(ch1) || ch1 == '.') continue;
                 else if (ch1 == ch) continue; 
                 else return false;
