@@ -14,31 +14,31 @@ namespace AdrPro2019
     public class ClDataM
     {
         public string sConStr;                                           // строка ADO для подключения к базе bAdr.mdb
-        public OleDbConnection oleDbConnect;                             // OLEBD соединение
+        public OleDbConnection oleDbConnect;                             // соединение OLE DB
 
         public DataSet ds;                                               // набор таблиц справочников
-        // таблица справочник Группы вариантов
+        // таблица справочник грузов
         public OleDbDataAdapter adapterSpGr;
         public BindingSource bsSpGr;
-        // таблица справочник Зависимых опасностей
+        // таблица справочник знаков опасности
         public OleDbDataAdapter adapterSpZnOp;
         public BindingSource bsSpZnOp;
-        // таблица справочник Спецпораждающая система
+        // таблица справочник специальных положений
         public OleDbDataAdapter adapterSpSpecPol;
         public BindingSource bsSpSpecPol;
-        // таблица с типами поясности на адресе
+        // таблица пояснений
         public OleDbDataAdapter adapterSpPoyasn;
         public BindingSource bsSpPoyasn;
-        // таблица с типами проявления ЛПУФО
+        // таблица ограниченных количеств
         public OleDbDataAdapter adapterSpLQ;
         public BindingSource bsSpLQ;
-        // таблица начального варианта ТС
+        // таблица вариантов маркировки ТС
         public OleDbDataAdapter adapterSpImTs;
         public BindingSource bsSpImTs;
         // таблица типов документов ТС
         public OleDbDataAdapter adapterSpTrDoc;
         public BindingSource bsSpTrDoc;
-        // таблица с нормативными показателями уровня безопасности
+        // таблица требований к конструкции ТС
         public OleDbDataAdapter adapterSpDesignTS;
         public BindingSource bsSpDesignTS;
         // таблица специальных РПСК
@@ -47,7 +47,7 @@ namespace AdrPro2019
         // таблица коэффициентов для СПИ
         public OleDbDataAdapter adapterSpPrSPI;
         public BindingSource bsSpPrSPI;
-        // состояния привязки элементов базы 
+        // правила выбора состояния груза
         public OleDbDataAdapter adapterPSost;
         public BindingSource bsPSost;
 
@@ -68,11 +68,11 @@ namespace AdrPro2019
 
         }
 
-        public void fGetConStr(string sCurDir)                             // разбор строки ADO для подключения к базе БДР
+        public void fGetConStr(string sCurDir)                             // сборка строки ADO для подключения к базе bAdr.mdb
         {
-            // For example, folder D:\Work gives Data Source=D:\Work/bAdr.mdb. The folder is
-            // expected without a trailing separator, and the file name is fixed. The Jet 4.0
-            // provider loads only in a 32-bit process.
+            // For example, folder D:\Work gives Data Source=D:\Work/bAdr.mdb; the file name is
+            // fixed. The callers pass the folder with a trailing separator, so the path holds a
+            // doubled one, which does no harm. The Jet 4.0 provider loads only in a 32-bit process.
             sConStr = "Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + sCurDir + "/bAdr.mdb;Jet OLEDB:Database Password=" + sPSbaz + ";";
         }
         public void fOpenBaz()                                           // инициализация таблиц
@@ -83,19 +83,19 @@ namespace AdrPro2019
             ds = new DataSet();                                          // создание объекта контейнера для таблиц
             try
             {
-                fGetConStr(CurDir);                                      // разбор строки ADO для подключения к базе БДР
+                fGetConStr(CurDir);                                      // сборка строки ADO для подключения к базе bAdr.mdb
                 oleDbConnect.ConnectionString = sConStr;
                 oleDbConnect.Open();
                 //
-                ds.Tables.Add(fInitSpGr());                              //таблица справочник Группы вариантов
-                ds.Tables.Add(fInitSpZnOp());                            //таблица справочник Зависимых опасностей
-                ds.Tables.Add(fInitSpSpecPol());                         //таблица справочник Спец порождающая система
-                ds.Tables.Add(fInitPSost());                             //таблица справочник состояний привязки
-                ds.Tables.Add(fInitSpPoyasn());                          //таблица с типами поясности на адресе
-                ds.Tables.Add(fInitSpLQ());                              //таблица с типами проявления ЛПУФО
-                ds.Tables.Add(fInitSpImTs());                            // таблица начального варианта ТС
+                ds.Tables.Add(fInitSpGr());                              //таблица справочник грузов
+                ds.Tables.Add(fInitSpZnOp());                            //таблица справочник знаков опасности
+                ds.Tables.Add(fInitSpSpecPol());                         //таблица справочник специальных положений
+                ds.Tables.Add(fInitPSost());                             //таблица правил выбора состояния груза
+                ds.Tables.Add(fInitSpPoyasn());                          //таблица пояснений
+                ds.Tables.Add(fInitSpLQ());                              //таблица ограниченных количеств
+                ds.Tables.Add(fInitSpImTs());                            // таблица вариантов маркировки ТС
                 ds.Tables.Add(fInitSpTrDoc());                           // таблица типов документов ТС
-                ds.Tables.Add(fInitSpDesignTS());                        // таблица с нормативными показателями безопасности
+                ds.Tables.Add(fInitSpDesignTS());                        // таблица требований к конструкции ТС
             }
             catch (InvalidOperationException e)
             {
@@ -113,7 +113,7 @@ namespace AdrPro2019
         public void fReOpenBaz(string sCurDir)                             // Переоткрытие баз
         {
             CurDir = sCurDir;
-            fGetConStr(CurDir);                                      // разбор строки ADO для подключения к базе адреса
+            fGetConStr(CurDir);                                      // сборка строки ADO для подключения к базе bAdr.mdb
             // Closing, setting the new string and reopening the same connection object lets every
             // adapter built in the fInit methods read from the new folder without being recreated.
             // Close on a connection that is already closed does nothing. There is no catch in this
@@ -127,26 +127,26 @@ namespace AdrPro2019
             // and read a second time by those reload calls.
             if (ds.Tables.Count == 0)
             {
-                ds.Tables.Add(fInitSpGr());                              //таблица справочник Группы вариантов
-                ds.Tables.Add(fInitSpZnOp());                            //таблица справочник Зависимых опасностей
-                ds.Tables.Add(fInitSpSpecPol());                         //таблица справочник Спец порождающая система
-                ds.Tables.Add(fInitPSost());                             //таблица справочник состояний привязки
-                ds.Tables.Add(fInitSpPoyasn());                          //таблица с типами поясности на адресе
-                ds.Tables.Add(fInitSpLQ());                              //таблица с типами проявления ЛПУФО
-                ds.Tables.Add(fInitSpImTs());                            // таблица начального варианта ТС
+                ds.Tables.Add(fInitSpGr());                              //таблица справочник грузов
+                ds.Tables.Add(fInitSpZnOp());                            //таблица справочник знаков опасности
+                ds.Tables.Add(fInitSpSpecPol());                         //таблица справочник специальных положений
+                ds.Tables.Add(fInitPSost());                             //таблица правил выбора состояния груза
+                ds.Tables.Add(fInitSpPoyasn());                          //таблица пояснений
+                ds.Tables.Add(fInitSpLQ());                              //таблица ограниченных количеств
+                ds.Tables.Add(fInitSpImTs());                            // таблица вариантов маркировки ТС
                 ds.Tables.Add(fInitSpTrDoc());                           // таблица типов документов ТС
-                ds.Tables.Add(fInitSpDesignTS());                        // таблица с нормативными показателями безопасности
+                ds.Tables.Add(fInitSpDesignTS());                        // таблица требований к конструкции ТС
             }
             //
-            fReOpenSpGr(-1);                                             //таблица справочник Группы вариантов
-            fReOpenSpZnOp(-1);                                           //таблица справочник Зависимых опасностей
-            fReOpenSpSpecPol(-1);                                        //таблица справочник Спец порождающая система
-            fReOpenPSost(-1);                                            //таблица справочник состояний привязки
-            fReOpenSpPoyasn(-1);                                         //таблица с типами поясности на адресе
-            fReOpenSpLQ(-1);                                             //таблица с типами проявления ЛПУФО
-            fReOpenSpImTs(-1);                                           // таблица начального варианта ТС
+            fReOpenSpGr(-1);                                             //таблица справочник грузов
+            fReOpenSpZnOp(-1);                                           //таблица справочник знаков опасности
+            fReOpenSpSpecPol(-1);                                        //таблица справочник специальных положений
+            fReOpenPSost(-1);                                            //таблица правил выбора состояния груза
+            fReOpenSpPoyasn(-1);                                         //таблица пояснений
+            fReOpenSpLQ(-1);                                             //таблица ограниченных количеств
+            fReOpenSpImTs(-1);                                           // таблица вариантов маркировки ТС
             fReOpenSpTrDoc(-1);                                          // таблица типов документов ТС
-            fReOpenSpDesignTS(-1);                                       // таблица с нормативными показателями безопасности
+            fReOpenSpDesignTS(-1);                                       // таблица требований к конструкции ТС
         }
 
         /// <summary>

@@ -257,8 +257,8 @@ namespace AdrPro2019
         }
         private void rbOb_CheckedChanged(object sender, EventArgs e)
         {
-            // Clearing the summary before fViewOll matters, because fViewOll only inserts into it
-            // or appends to it.
+            // fViewOll clears the view itself before it fills it; this clear also empties it when
+            // neither button is checked.
             fClearOllDopObor(false);
             rtObor.Clear();
             fViewOll();
@@ -891,7 +891,7 @@ namespace AdrPro2019
                     tpst = pSetDopOb.sObKr1;
                     // From M5 on, the table is walked cell by cell with fNextCell, three cells per
                     // item: name, quantity, unit. The rows go 1, 2, 3, 4 to 7, 8, 9, 10, 11 or 20,
-                    // 12 and 13, 14 and 15, 18 and 19, 16. This differs from the screen order.
+                    // 12 and 13, 14 and 15, 18 and 19, 16, as on the screen.
                     // Adding or dropping a single cell shifts every later value into the wrong
                     // column.
                     fWord.fGoToBM("M5");

@@ -233,7 +233,7 @@ namespace AdrPro2019
 
         /// <summary>
         /// Each picture opens its image enlarged in a modal FViewZn, which is disposed after it
-        /// closes. The seven handlers below differ only in the path they pass.
+        /// closes. The eight handlers here differ only in the path they pass.
         /// </summary>
         private void pbZn1_Click(object sender, EventArgs e)
         {
@@ -345,7 +345,7 @@ namespace AdrPro2019
             {
                 sPodklKod = strKod2.Substring(0, 3);
                 strKod3 = strKod2.Substring(3, 1);
-                //(doc.) (isol.)
+                // подкласс
 
                 DataM.bsSpPoyasn.Filter = "(TIP_POL=2) AND (ZN_POL='" + sPodklKod + "')";
                 foreach (DataRowView R in DataM.bsSpPoyasn)
@@ -355,7 +355,7 @@ namespace AdrPro2019
                     rtbInf.SelectedText = "\n";
                     rtbInf.Visible = true;
                 }
-                //(porч)
+                // группа совместимости
                 DataM.bsSpPoyasn.Filter = "(TIP_POL=3) AND (ZN_POL='" + strKod3 + "')";
                 foreach (DataRowView R in DataM.bsSpPoyasn)
                 {

@@ -7,12 +7,12 @@ using System.Data.OleDb;
 
 namespace AdrPro2019
 {
+    /// <summary>
+    /// Edit dialog for one SpGr record. The caller sets DataM, OkNew and OkEdit (and sSpecPol
+    /// for a new record) before showing the form, because Load reads them.
+    /// </summary>
     public partial class FSlEdGr : Form
     {
-        /// <summary>
-        /// Edit dialog for one SpGr record. The caller sets DataM, OkNew and OkEdit (and sSpecPol
-        /// for a new record) before showing the form, because Load reads them.
-        /// </summary>
         public ClDataM DataM;       // ссылка на DataM главной формы
         public bool OkNew;          // добавить новую
         public int Id;              // Id корректируемой записи
@@ -291,7 +291,7 @@ namespace AdrPro2019
                     if (tbOP_OS.Text != "") myOleDbComm.Parameters["@OP_OS"].Value = int.Parse(tbOP_OS.Text);
                     else myOleDbComm.Parameters["@OP_OS"].Value = System.DBNull.Value;
                     myOleDbComm.Parameters["@TUNEL"].Value = tbTUNEL.Text;
-                    // соединяем DataAdapter с соединением и выполняем запрос
+                    // соединяем команду с соединением и выполняем запрос
                     myOleDbComm.Connection = DataM.oleDbConnect;
                     myOleDbComm.ExecuteNonQuery();
                     // After a successful insert the dialog switches to update mode and keeps the

@@ -325,8 +325,8 @@ namespace AdrPro2019
                        FontStyle.Bold);
 
                 s = "Поле: ";
-                // Codes 1–12 get the names the grid shows. For other codes the line reads
-                // "Поле: =" followed by the value.
+                // Codes 1–12 get the names the grid shows (code 3 without "(1кл.)"). For other
+                // codes the line reads "Поле: =" followed by the value.
                 switch ((int)drv.Row["TIP_POL"])
                 {
                     case 1:

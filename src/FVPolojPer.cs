@@ -1824,8 +1824,8 @@ using System.Linq;
             else
                 if (fAn.gr.sKlas == "4.1" && fSearch(fAn.gr.msSpPerPogr, "CV15"))
             {
-                // A single limit is shown on LPP4, which sits between LPP1 and the hidden
-                // LPP2/LPP3 lines. The panel keeps the height of 81 set above.
+                // A single limit is shown on LPP4, which sits where the hidden LPP2/LPP3 lines
+                // are. The panel keeps the height of 81 set above.
                 LPP1.Text = "Максимальное допустимое количество самореактивных веществ класса 4.1 на одну транспортную единицу составляет: ";
                 LPP2.Visible = false;
                 LPP3.Visible = false;
