@@ -199,7 +199,7 @@ namespace AdrPro2019
             sOgnet6 = "Класс пожара B - Горение легковоспламеняющихся и горючих жидкостей";
             sOgnet7 = "Класс пожара C - Горение газообразных веществ";
         }
-        private void textBox1_Leave(object sender, EventArgs e)
+        private void tbVesTS_Leave(object sender, EventArgs e)
         {
             // An empty box is allowed to lose focus, and butRun_Click rejects it later. A value
             // that does not parse shows the error and returns focus to the box. A valid value is
@@ -276,7 +276,7 @@ namespace AdrPro2019
             {
                 if (fAn.gr.iTranspKat == 4) k = true;
             }
-            // tbVesTS is parsed with the current culture, the same way textBox1_Leave normalised
+            // tbVesTS is parsed with the current culture, the same way tbVesTS_Leave normalised
             // it. butRun_Click has already rejected an empty box.
             decimal dv = decimal.Parse(tbVesTS.Text);
             sOgnet = "";
@@ -1640,7 +1640,7 @@ namespace AdrPro2019
             tbVesTS.Name = "tbVesTS";
             tbVesTS.Size = new Size(33, 20);
             tbVesTS.TabIndex = 1;
-            tbVesTS.Leave += new EventHandler(textBox1_Leave);
+            tbVesTS.Leave += new EventHandler(tbVesTS_Leave);
             // 
             // label1
             // 

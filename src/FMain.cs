@@ -1225,11 +1225,6 @@ namespace AdrPro2019
             fAbout(0);
         }
 
-        private void butAbout_Click_1(object sender, EventArgs e)
-        {
-            fAbout(0);
-        }
-
         /// <summary>
         /// Records OkDemo before the dialog, because the dialog gets this form as fm and can change
         /// OkDemo. Follow-up work runs only on a change from limited to activated.
@@ -1551,7 +1546,7 @@ namespace AdrPro2019
             this.butAbout.TabIndex = 14;
             this.butAbout.Text = "О программе";
             this.butAbout.UseVisualStyleBackColor = true;
-            this.butAbout.Click += new System.EventHandler(this.butAbout_Click_1);
+            this.butAbout.Click += new System.EventHandler(this.butAbout_Click);
             // 
             // lDemo
             // 

@@ -56,7 +56,7 @@ namespace AdrPro2019
 			//
 			InitializeComponent();
 		}
-		private void FSpDesignTS_Load(object sender, System.EventArgs e)
+		private void FSlSpDesignTS_Load(object sender, System.EventArgs e)
 		{
 			// The grid is bound before the first filter is applied, so the count and selection
 			// start from the bound list.
@@ -299,10 +299,6 @@ namespace AdrPro2019
 			contextMenuStrip.Items["NDelMenuItem"].Enabled = true;
 		}
 
-		private void cbTIP_TS_SelectedIndexChanged(object sender, System.EventArgs e)
-		{
-			fViewCheng();
-		}
 		private void butClP_DOPOG_Click(object sender, System.EventArgs e)
 		{
 			// Clearing the text raises TextChanged, which reapplies the filter.
@@ -732,7 +728,7 @@ namespace AdrPro2019
 			this.ShowInTaskbar = false;
 			this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
 			this.Text = "Требования к ТС";
-			this.Load += new System.EventHandler(this.FSpDesignTS_Load);
+			this.Load += new System.EventHandler(this.FSlSpDesignTS_Load);
 			this.panel2.ResumeLayout(false);
 			this.panel2.PerformLayout();
 			this.panel1.ResumeLayout(false);

@@ -26,7 +26,6 @@ namespace AdrPro2019
         /// </summary>
         public class ClSpClKod { public string sKlas, sKlKod, sRez; }
 
-        public class mPi { public int Id; public int Priorit; }
         /// <summary>
         /// Set by fGetST: empty, or a note whenever the returned code was shortened.
         /// </summary>
@@ -1060,15 +1059,15 @@ namespace AdrPro2019
             if (MessageBox.Show("Очистить таблицу?", "Подтверждение", MessageBoxButtons.OKCancel, MessageBoxIcon.Question) == DialogResult.OK)
                 {
                 string sA;
-                OleDbCommand InsertQuery = new OleDbCommand();
+                OleDbCommand DeleteQuery = new OleDbCommand();
 
-                InsertQuery.Connection = DataM.oleDbConnect;
+                DeleteQuery.Connection = DataM.oleDbConnect;
 
                 try
                     {
                     sA = "DELETE * FROM SpGr";
-                    InsertQuery.CommandText = sA;
-                    InsertQuery.ExecuteNonQuery();
+                    DeleteQuery.CommandText = sA;
+                    DeleteQuery.ExecuteNonQuery();
                     DataM.fReOpenSpGr(-1);
                     }
                 catch (Exception ex)
@@ -1326,16 +1325,16 @@ namespace AdrPro2019
                         {
                         sCaptionR = "Update SpGr SET SOST=@SOST";
                         sCaptionR += "  Where ID=@ID";
-                        OleDbCommand InsertCom = new OleDbCommand();
-                        InsertCom.CommandText = sCaptionR;
+                        OleDbCommand UpdateCom = new OleDbCommand();
+                        UpdateCom.CommandText = sCaptionR;
                         // As with the import insert, OleDb binds by position, so @SOST must be
                         // added before @ID because that is their order in the statement text.
-                        InsertCom.Parameters.Add("@SOST", OleDbType.Char, 0, "SOST");
-                        InsertCom.Parameters.Add("@ID", OleDbType.Integer, 0, "ID");
-                        InsertCom.Parameters["@ID"].Value = (int)(row.Row["ID"]);
-                        InsertCom.Parameters["@SOST"].Value = sDta1;
-                        InsertCom.Connection = DataM.oleDbConnect;
-                        InsertCom.ExecuteNonQuery();
+                        UpdateCom.Parameters.Add("@SOST", OleDbType.Char, 0, "SOST");
+                        UpdateCom.Parameters.Add("@ID", OleDbType.Integer, 0, "ID");
+                        UpdateCom.Parameters["@ID"].Value = (int)(row.Row["ID"]);
+                        UpdateCom.Parameters["@SOST"].Value = sDta1;
+                        UpdateCom.Connection = DataM.oleDbConnect;
+                        UpdateCom.ExecuteNonQuery();
                         // iEx has already moved past this goods' line of the sheet.
                         Ex1.fSetValue("G", iEx - 1, "OK");
                         }

@@ -102,12 +102,12 @@ namespace AdrPro2019
             try
             {
                 string s = "";
-                // "first" puts " AND " only between clauses, e.g. type 2 plus "3" gives
+                // YesWhere puts " AND " only between clauses, e.g. type 2 plus "3" gives
                 // "(TIP_POL=2) AND (ZN_POL LIKE '%3%')".
-                bool first = false;
+                bool YesWhere = false;
                 if (cbTipPol.SelectedIndex != 0)
                 {
-                    if (first == false) first = true;
+                    if (YesWhere == false) YesWhere = true;
                     else s += " AND ";//и....
                     // The combo index itself is used as the TIP_POL code, so the order of the
                     // combo items must match the codes in dataGridView_CellFormatting. Index 0
@@ -116,7 +116,7 @@ namespace AdrPro2019
                 }
                 if (tbZN_POL.Text!="")
                 {
-                    if (first == false) first = true;
+                    if (YesWhere == false) YesWhere = true;
                     else s += " AND ";//и....
                     s += "(ZN_POL LIKE '%";
                     // Single quotes are doubled so the text stays inside the string literal of the
@@ -125,7 +125,7 @@ namespace AdrPro2019
                     s += "%')";
                 }
 
-                if (first) DataM.bsSpPoyasn.Filter = s;
+                if (YesWhere) DataM.bsSpPoyasn.Filter = s;
                 else DataM.bsSpPoyasn.Filter = "";
 
                 if (ind != -1)

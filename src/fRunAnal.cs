@@ -1004,10 +1004,6 @@ namespace AdrPro2019
             f.Dispose();
         }
         
-        private void butOsvKolTs_Click(object sender, EventArgs e)
-        {
-        }
-        
         private void butOsvLQ_Click(object sender, EventArgs e)
         {
             FOsvLQ f = new FOsvLQ();

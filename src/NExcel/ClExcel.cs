@@ -83,7 +83,7 @@ namespace NExcel {
         /// </summary>
         /// <param name="Row">Номер строки</param>
         /// <param name="Height">Высота</param>
-        public void fSetColHeight(int Row, int Height) {
+        public void fSetRowHeight(int Row, int Height) {
             // Row 5 becomes "5:5", the whole row. Height is in points.
             string Otv = Row.ToString() + ':' + Row.ToString();
             ExSheet.Range[Otv].RowHeight = Height;
