@@ -51,12 +51,7 @@ namespace Microsoft.Office.Interop.Excel
         xlContinuous = 1
     }
 
-    public interface _Application
-    {
-        void Quit();
-    }
-
-    public class Application : _Application
+    public class Application
     {
         private readonly Workbooks books = new Workbooks();
 

@@ -17,8 +17,7 @@ namespace System.Data.OleDb
     {
         Boolean = 11,
         Char = 129,
-        Integer = 3,
-        VarWChar = 202
+        Integer = 3
     }
 
     public class OleDbConnection
@@ -77,7 +76,6 @@ namespace System.Data.OleDb
     {
         public string ParameterName;
         public OleDbType? OleDbType;
-        public string SourceColumn;
         public object Value;
 
         /// <summary>
@@ -111,7 +109,7 @@ namespace System.Data.OleDb
 
         public OleDbParameter Add(string name, OleDbType type, int size, string sourceColumn)
         {
-            OleDbParameter p = new OleDbParameter { ParameterName = name, OleDbType = type, SourceColumn = sourceColumn };
+            OleDbParameter p = new OleDbParameter { ParameterName = name, OleDbType = type };
             List.Add(p);
             return p;
         }
