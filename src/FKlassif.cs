@@ -1,4 +1,3 @@
-using AdrPro2019.Properties;
 using System;
 using System.Data;
 using System.Drawing;

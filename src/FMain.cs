@@ -6,7 +6,6 @@ using System.Text;
 using System.Windows.Forms;
 using System.Drawing;
 using System.Runtime.InteropServices;
-using System.Security.Cryptography;
 
 namespace AdrPro2019
 {

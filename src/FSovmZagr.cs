@@ -1,7 +1,6 @@
 using System;
 using System.Linq;
 using System.Windows.Forms;
-using System.Data.SqlClient;
 using System.Data;
 
 namespace AdrPro2019
